@@ -207,7 +207,23 @@ namespace C_MainExe.WcfService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class BizDocClient : System.ServiceModel.ClientBase<C_MainExe.WcfService.IBizDoc>, C_MainExe.WcfService.IBizDoc {
+    public partial class BizDocClient : System.ServiceModel.ClientBase<C_MainExe.WcfService.IBizDoc>, System.IDisposable, C_MainExe.WcfService.IBizDoc {
+        
+        void System.IDisposable.Dispose() {
+            try {
+                this.Close();
+            }
+            catch (System.ServiceModel.CommunicationException) {
+                this.Abort();
+            }
+            catch (System.TimeoutException) {
+                this.Abort();
+            }
+            catch (System.Exception) {
+                this.Abort();
+                throw;
+            }
+        }
         
         public BizDocClient() {
         }

@@ -210,42 +210,4 @@ namespace C_MainExe.WpfControl
             return model.当前会员;
         }
     }
-    /// <summary>
-    /// Raises change notifications so the bound query box and tip box refresh.
-    /// </summary>
-    public class UC_当前会员_Model : NotifyChanged
-    {
-        private View_会员 _当前会员;
-        public View_会员 当前会员
-        {
-            get { return _当前会员; }
-            set
-            {
-                _当前会员 = value;
-                RaisePropertyChanged( "当前会员" );
-            }
-        }
-
-        private string _查询条件;
-        public string 查询条件
-        {
-            get { return _查询条件; }
-            set
-            {
-                _查询条件 = value;
-                RaisePropertyChanged( "查询条件" );
-            }
-        }
-
-        private string _ErrorTip;
-        public string ErrorTip
-        {
-            get { return _ErrorTip; }
-            set
-            {
-                _ErrorTip = value;
-                RaisePropertyChanged( "ErrorTip" );
-            }
-        }
-    }
 }

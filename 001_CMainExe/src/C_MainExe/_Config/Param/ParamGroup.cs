@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 
 
-namespace C_MainExe._Config.Param
+namespace C_MainExe.Config.Param
 {
     public abstract class ParamGroup
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace C_MainExe._Config.Param
+namespace C_MainExe.Config.Param
 {
     /// <summary>
     /// 功能：系统程序全局参数

@@ -4,10 +4,10 @@ using System.IO;
 using System.Security;
 using System.Xml;
 using System.Runtime.Serialization;
-using C_MainExe._Config.Param;
+using C_MainExe.Config.Param;
 
 
-namespace C_MainExe._Config.Param
+namespace C_MainExe.Config.Param
 {
     /// <summary>
     /// 参数的读写类

@@ -5,7 +5,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace C_MainExe._Config.TcpSocket
+namespace C_MainExe.Config.TcpSocket
 {
     /// <summary>
     /// 接受客户端连接后的 套接字信息

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-namespace C_MainExe._Config.TcpSocket
+namespace C_MainExe.Config.TcpSocket
 {
     public class SocketMessage
     {

@@ -6,7 +6,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
-namespace C_MainExe._Config.TcpSocket
+namespace C_MainExe.Config.TcpSocket
 {
     /// <summary>
     /// Connects to a server and runs a background receive loop. It raises MessageRecived for each
