@@ -155,13 +155,11 @@ namespace Parameters.业务逻辑层._90资料
                         }
                         if (doc.Doc_员工.编号 != null && doc.Doc_员工.编号 != "")
                         {
-                            // The code and input-code filters are matched against the name column,
-                            // not against their own columns.
-                            query = query.Where(o => o.Doc_员工.姓名.Contains(doc.Doc_员工.编号) == true);
+                            query = query.Where(o => o.Doc_员工.编号.Contains(doc.Doc_员工.编号) == true);
                         }
                         if (doc.Doc_员工.输入码 != null && doc.Doc_员工.输入码 != "")
                         {
-                            query = query.Where(o => o.Doc_员工.姓名.Contains(doc.Doc_员工.输入码) == true);
+                            query = query.Where(o => o.Doc_员工.输入码.Contains(doc.Doc_员工.输入码) == true);
                         }
                     }
                 }

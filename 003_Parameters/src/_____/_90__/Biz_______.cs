@@ -63,7 +63,7 @@ namespace Parameters.业务逻辑层._90资料
             using (RenvoTia db = DBConnect.GetDbContext())
             {
                 foreach(Set_公司全局参数 set2 in list_删除)
-                	db.Set_公司全局参数.DeleteOnSubmit(set2);
+                	db.Set_公司全局参数.DeleteOnSubmit(db.Set_公司全局参数.First(o => o.AutoID == set2.AutoID));
 
                 foreach(Set_公司全局参数 set2 in list_新增)
                 	db.Set_公司全局参数.InsertOnSubmit(set2);
