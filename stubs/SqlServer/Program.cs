@@ -62,15 +62,18 @@ public static class Program
 public static class Paths
 {
     /// <summary>
-    /// Candidates, in order: an absolute Unix path as is; the name as Mono resolves it for the client
-    /// (Mono 6.8 ignores MONO_IOMAP: "D:\ERP_Db\x" opens "&lt;client cwd&gt;/D:/ERP_Db/x"); &lt;root&gt;/D/ERP_Db/x.
-    /// Reading takes the first that exists; writing the first whose folder exists, else the last (folders made).
+    /// An absolute Unix path is taken as is. Otherwise the candidates are, in order: the name as Mono 6.8 leaves it
+    /// for the client process (it ignores MONO_IOMAP: File.Copy to "D:\ERP_Db\x" needs the folder
+    /// "&lt;client cwd&gt;/D:/ERP_Db" but creates the file "&lt;client cwd&gt;/D:\ERP_Db\x", backslashes kept),
+    /// then "&lt;client cwd&gt;/D:/ERP_Db/x", then &lt;root&gt;/D/ERP_Db/x.
+    /// Reading takes the first that exists; writing the second if its folder exists, else the last (folders made).
     /// </summary>
     public static string Resolve(string win, bool forWrite, string clientCwd)
     {
         string p = win.Replace('\\', '/');
         if (p.StartsWith('/')) return p;
         var cands = new List<string>();
+        if (clientCwd != null && !forWrite) cands.Add(Path.Combine(clientCwd, win));
         if (clientCwd != null) cands.Add(Path.Combine(clientCwd, p));
         var m = System.Text.RegularExpressions.Regex.Match(p, "^([A-Za-z]):/*(.*)$");
         cands.Add(m.Success ? Path.Combine(Program.Root, m.Groups[1].Value.ToUpperInvariant(), m.Groups[2].Value) : Path.Combine(Program.Root, p));

@@ -52,6 +52,7 @@ public sealed class Session : IDisposable
 
     public void Kill()
     {
+        All.TryRemove(Spid, out _);
         try { using var c = St.Open(""); Store.Exec(c, "KILL CONNECTION " + _my.ServerThread); } catch { }
         Dispose();
     }

@@ -100,14 +100,14 @@ public static class Lexer
     static bool Continues(List<Tok> cur, Tok t, List<Tok> toks, int i)
     {
         var prev = cur[^1]; string first = cur[0].Up; string w = t.Up;
-        if (prev.Is("ON") || prev.Is("FOR") || prev.Is("AS") || prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || prev.Kind == K.LP) return true;
+        if ((w is "DELETE" or "UPDATE") && (prev.Is("ON") || prev.Is("FOR"))) return true;
+        if (w == "SELECT" && (prev.Is("AS") || prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT"))) return true;
         if (first == "BEGIN" && cur.Count == 1 && (w == "TRAN" || w == "TRANSACTION")) return true;
         if (first is "COMMIT" or "ROLLBACK" or "SAVE" && cur.Count == 1) return false;
         if (w == "SET" && first == "UPDATE" && !cur.Any(x => x.Is("SET"))) return true;
         if (w == "SELECT" && first == "INSERT" && !cur.Any(x => x.Is("VALUES") || x.Is("SELECT"))) return true;
         if (w == "SELECT" && (first == "CREATE" || first == "ALTER") && cur.Any(x => x.Is("VIEW"))) return true;
         if (first == "IF" || first == "WHILE") return cur.Count < 3 || !prev.IsIdent && prev.Kind != K.RP && prev.Kind != K.Num;
-        if (w == "DELETE" || w == "UPDATE") return prev.Is("ON");
         return false;
     }
 }
@@ -254,7 +254,7 @@ public sealed class Translator
     string Tok(Tok t) => t.Kind switch
     {
         K.QIdent => "`" + t.Text.Replace("`", "``") + "`",
-        K.Str => "'" + t.Text.Replace("'", "''") + "'",
+        K.Str => "'" + t.Text.Replace("\\", "\\\\").Replace("'", "''") + "'",
         K.Hex => t.Text.Length == 2 ? "X''" : t.Text,
         K.Var => Var(t.Text.ToUpperInvariant()) ?? t.Text.ToUpperInvariant() switch
         {

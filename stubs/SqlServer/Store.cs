@@ -144,7 +144,7 @@ public sealed class Store
     /// <summary>Translates a T-SQL CREATE TABLE; returns the MariaDB statement, the table name and the declared column types.</summary>
     public static (string my, string name, Dictionary<string, SqlType> cols) CreateTable(List<Tok> toks, Func<List<Tok>, string> expr)
     {
-        expr ??= ts => string.Join(" ", ts.Select(t => t.Kind == K.Str ? "'" + t.Text.Replace("'", "''") + "'" : t.Text));
+        expr ??= ts => string.Join(" ", ts.Select(t => t.Kind == K.Str ? "'" + t.Text.Replace("\\", "\\\\").Replace("'", "''") + "'" : t.Text));
         int lp = toks.FindIndex(t => t.Kind == K.LP);
         string name = toks[lp - 1].Text;
         int rp = lp, d = 0;
