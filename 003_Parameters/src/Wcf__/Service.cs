@@ -133,13 +133,15 @@ namespace Parameters.Wcf接口
             {
                 using (RenvoTia db = DBConnect.GetDbContext())
                 {
-                    if(db.Rec_开卡记录.Count()>0)
+                    DateTime? dt_开卡 = db.Rec_开卡记录.Min(r => (DateTime?)r.日期);
+                    DateTime? dt_消费 = db.Rec_消费单.Min(r => (DateTime?)r.日期);
+                    if (dt_开卡 != null && (dt_消费 == null || dt_开卡 < dt_消费))
                     {
-                        return db.Rec_开卡记录.Select(r=>r.日期).First();
+                        return dt_开卡.Value;
                     }
-                    else if (db.Rec_消费单.Count() > 0)
+                    else if (dt_消费 != null)
                     {
-                        return db.Rec_消费单.Select(r => r.日期).First();
+                        return dt_消费.Value;
                     }
                     else
                     {

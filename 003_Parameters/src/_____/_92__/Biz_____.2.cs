@@ -178,19 +178,18 @@ namespace Parameters.业务逻辑层._92查询
                              付款方式 = d.付款方式,
                              付款银行 = d.付款银行
                          } into g
+                         orderby g.Key.年, g.Key.月, g.Key.日
                          select new 
                          {
                              // The date text is not zero-padded, so the 5th of March 2024 becomes
-                             // "2024-3-5".
+                             // "2024-3-5"; the rows are ordered by the numbers, not by this text.
                              日期 = g.Key.年+"-"+g.Key.月+"-"+g.Key.日,
                              付款方式 = g.Key.付款方式,
                              付款银行 = g.Key.付款银行,
                              金额 = g.Sum(r=>r.金额)
                          };
-                // Rows come back in string order, so "2024-1-10" sorts before "2024-1-2". The loop
-                // below only needs each date's groups to be adjacent, and equal strings always
-                // are.
-                q1 = q1.OrderBy(r => r.日期);
+                // Rows come back in date order. The loop below needs each date's groups to be
+                // adjacent, and equal dates always are.
 
                 //分组
                 String temp = "";
@@ -278,6 +277,7 @@ namespace Parameters.业务逻辑层._92查询
                              付款方式 = d.付款方式,
                              付款银行 = d.付款银行
                          } into g
+                         orderby g.Key.年, g.Key.月
                          select new
                          {
                              // The month key is not padded either, e.g. "2024-3".
@@ -286,7 +286,6 @@ namespace Parameters.业务逻辑层._92查询
                              付款银行 = g.Key.付款银行,
                              金额 = g.Sum(r => r.金额)
                          };
-                q1 = q1.OrderBy(r => r.日期);
 
                 //分组
                 String temp = "";

@@ -8,6 +8,28 @@ namespace Parameters.业务逻辑层._92查询
 
     public class Biz_员工统计
     {
+        /// <summary>
+        /// 按日或按月，逐日/逐月统计范围内各员工的服务次数
+        /// </summary>
+        public List<View_员工统计> Query_员工统计(DateTime _起始日期, DateTime _结束日期, Enum_统计周期 enum_统计周期, long _门店ID)
+        {
+            WcfContext context = new WcfContext();
+            List<View_员工统计> list = new List<View_员工统计>();
+            using (RenvoTia db = DBConnect.GetDbContext())
+            {
+                if (enum_统计周期 == Enum_统计周期.日)
+                {
+                    for (DateTime dt = _起始日期.Date; dt <= _结束日期; dt = dt.AddDays(1))
+                        list.AddRange(Query_员工统计_按日(db, context.CompanyID, _门店ID, dt));
+                }
+                else if (enum_统计周期 == Enum_统计周期.月)
+                {
+                    for (DateTime dt = new DateTime(_起始日期.Year, _起始日期.Month, 1); dt <= _结束日期; dt = dt.AddMonths(1))
+                        list.AddRange(Query_员工统计_按月(db, context.CompanyID, _门店ID, dt));
+                }
+            }
+            return list;
+        }
      
         /// <summary>
         /// 按日分组
