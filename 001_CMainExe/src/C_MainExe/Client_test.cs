@@ -13,7 +13,7 @@ namespace C_MainExe
         {
             // Does nothing unless the configured lookup mode matches this account-based mode; any
             // other mode falls straight through to false without touching the address.
-            if (global_Set.str_IP获取方式 == Type_IP获取方式.新海账号获取IP.ToString())//单个新海账号--获取IP
+            if (global_Set.str_IP获取方式 == Type_IP获取方式.通过新海账号获取IP.ToString())//单个新海账号--获取IP
             {
                 // The previous address is kept so it can be restored, because the lookup result is
                 // written into WcfConnect.ServerIP before the test runs.
@@ -45,7 +45,7 @@ namespace C_MainExe
         public static bool is_租用服务器获取IP_并测试连接成功(string str_卡号, string str_卡号密码)
         {
             // Same flow as the account lookup, but only for the rental card mode.
-            if (global_Set.str_IP获取方式 == Type_IP获取方式.租用服务器获取IP.ToString())
+            if (global_Set.str_IP获取方式 == Type_IP获取方式.通过新海服务器租用获取.ToString())
             {
                 string old_IP = WcfConnect.ServerIP; string str_获取结果 = "";
 

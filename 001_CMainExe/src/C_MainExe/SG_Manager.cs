@@ -25,7 +25,7 @@ namespace C_MainExe
         private void Initialize_参数显示()
         {
             //IP获取方式
-            if (global_Set.str_IP获取方式 == Type_IP获取方式.主机名.ToString())
+            if (global_Set.str_IP获取方式 == Type_IP获取方式.通过主机名获取.ToString())
             {
                 // Focus comes before Checked because the CheckedChanged handler only acts on the
                 // focused button.
@@ -34,12 +34,12 @@ namespace C_MainExe
             }
             // If the stored mode matches none of the three names, no button is set here and the
             // designer default, host name, stays checked.
-            if (global_Set.str_IP获取方式 == Type_IP获取方式.新海账号.ToString())
+            if (global_Set.str_IP获取方式 == Type_IP获取方式.通过新海账号获取IP.ToString())
             {
                 rb_使用新海账号.Focus();
                 rb_使用新海账号.Checked = true;
             }
-            if (global_Set.str_IP获取方式 == Type_IP获取方式.互联网服务器.ToString())
+            if (global_Set.str_IP获取方式 == Type_IP获取方式.通过新海服务器租用获取.ToString())
             {
                 rb_租用服务器.Focus();
                 rb_租用服务器.Checked = true;
@@ -138,7 +138,7 @@ namespace C_MainExe
             if (rb_使用主机名称.Checked)
             {
                 global_Set.ServerIP = txt_主机名称_客户端.Text;
-                global_Set.str_IP获取方式 = Type_IP获取方式.主机名.ToString();
+                global_Set.str_IP获取方式 = Type_IP获取方式.通过主机名获取.ToString();
             }
             if (rb_使用新海账号.Checked)
             {
@@ -146,7 +146,7 @@ namespace C_MainExe
                 // are stored.
                 global_Set.str_新海账号 = txt_输入账号_客户端.Text;
                 global_Set.str_新海密码 = txt_输入密码_客户端.Text;
-                global_Set.str_IP获取方式 = Type_IP获取方式.新海账号.ToString();
+                global_Set.str_IP获取方式 = Type_IP获取方式.通过新海账号获取IP.ToString();
             }
             if (rb_租用服务器.Checked)
             {
@@ -154,7 +154,7 @@ namespace C_MainExe
                 // settings as the remote-access mode.
                 global_Set.str_新海账号 = txt_输入账号_客户端.Text;
                 global_Set.str_新海密码 = txt_输入密码_客户端.Text;
-                global_Set.str_IP获取方式 = Type_IP获取方式.互联网服务器.ToString();
+                global_Set.str_IP获取方式 = Type_IP获取方式.通过新海服务器租用获取.ToString();
             }
             // The port is saved for every mode.
             global_Set.ServerPort = DataType.int_from_obj(txt_服务器端口号_客户端.Text);

@@ -12,7 +12,7 @@ namespace C_MainExe
         /// <summary>
         /// UU跳进入游戏，获取IP
         /// </summary>
-        public static string NewSea_GetIP(string str_新海账号, string str_新海密码, ref string str_Err)
+        public static string MibeRix_GetIP(string str_新海账号, string str_新海密码, ref string str_Err)
         {
             // The ref error string is reset first; callers treat an empty string as success and a
             // non-empty one as failure.

@@ -6,6 +6,8 @@ namespace Frame {
         public string CaptionText = ""; //标题栏对应显示的名字
         public string returnText = ""; //返回参数
         public string PromptText = ""; //提示文字
+        public string _InputType = ""; //"密码"：输入内容显示为*
+        public string _retrun_Value { get { return returnText; } } //返回参数（服务端的叫法）
         public Frm_InputDialog() {
             InitializeComponent();
         }
@@ -18,6 +20,11 @@ namespace Frame {
             lb_Caption.Text = CaptionText;
             txt_returnText.Text = returnText;
             lb_Prompt.Text = PromptText;
+            if (_InputType == "密码")
+            {
+                lb_Prompt.Text = "请输入密码：";
+                txt_returnText.PasswordChar = '*';
+            }
             txt_returnText.Focus();
         }
         
@@ -190,5 +197,16 @@ namespace Frame {
 
         }
         #endregion
+    }
+
+    /// <summary>
+    /// 服务端的输入框：_InputType 设为"密码"时输入密码，结果在 _retrun_Value
+    /// </summary>
+    public class FrmD_InputPath : Frm_InputDialog
+    {
+        public FrmD_InputPath()
+        {
+            CaptionText = "修改设置";
+        }
     }
 }

@@ -18,7 +18,11 @@ namespace Frame
        {
            不限制,
            整数,
-           小数
+           小数,
+           /// <summary>
+           /// 文字（不作数字检查）
+           /// </summary>
+           非货币型
        }
 
 
@@ -27,6 +31,10 @@ namespace Frame
 
            不允许输入特殊字符  = 1,
            不限制              = 2,
+           /// <summary>
+           /// 只允许输入字母、数字、下划线（以及主机名和IP地址要用的 . 和 -）
+           /// </summary>
+           只允许输入A_Z_女a_z_女少_女数字_江下划线 = 3,
        }
      
 
@@ -178,8 +186,15 @@ namespace Frame
                 }
             }
 
+            if (Input_字符输入控制 == enum_字符输入控制.只允许输入A_Z_女a_z_女少_女数字_江下划线 && !char.IsControl(e.KeyChar)
+                && !((e.KeyChar >= 'A' && e.KeyChar <= 'Z') || (e.KeyChar >= 'a' && e.KeyChar <= 'z') || (e.KeyChar >= '0' && e.KeyChar <= '9') || "_.-".IndexOf(e.KeyChar) >= 0))
+            {
+                e.Handled = true;
+                return;
+            }
+
             //不限制
-            if (this._InputType == TextNumBox.enumInputType.不限制)
+            if (this._InputType == TextNumBox.enumInputType.不限制 || this._InputType == TextNumBox.enumInputType.非货币型)
             {
                 return;
             }

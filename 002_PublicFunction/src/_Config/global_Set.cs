@@ -8,7 +8,7 @@ using PublicFunction;
 
 namespace _Config
 {
-    public enum Type_IP获取方式 { 通过主机名称 = 1, 通过新海账号 = 2, 租用服务器 = 3 };
+    public enum Type_IP获取方式 { 通过主机名获取 = 1, 通过新海账号获取IP = 2, 通过新海服务器租用获取 = 3 };
 
     public class global_Set
     {
@@ -32,7 +32,7 @@ namespace _Config
         public static String ServerIP = "127.0.0.1";             //数据服务IP地址
         public static int ServerPort = 6591;                     //数据服务端口
 
-        public static String str_IP获取方式 = Type_IP获取方式.通过主机名称.ToString(); //IP获取方式
+        public static String str_IP获取方式 = Type_IP获取方式.通过主机名获取.ToString(); //IP获取方式
         public static String str_新海账号 = "";                       //账号
         public static String str_新海密码 = "";                       //密码
 

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using Parameters;
+using Frame;
 
 namespace S_MainExe
 {

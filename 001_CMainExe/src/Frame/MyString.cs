@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
-using Parameters;
-namespace S_MainExe
+namespace Frame
 {
     public class MyString
     {
