@@ -700,9 +700,8 @@ namespace Parameters.数据处理层
     }
 
     /// <summary>
-    /// This class has no member marked IsPrimaryKey and raises no change events, so LINQ to SQL can
-    /// read it but will refuse to insert, update or delete it through SubmitChanges. Setting a
-    /// property here only changes the object in memory.
+    /// The key is 设置组名 + 变量名. This class raises no change events, so LINQ to SQL tracks its
+    /// changes by comparing with a copy of the values it loaded.
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name = "dbo.sys_Global_Set")]
     public class Sys_Global_Set
@@ -729,7 +728,7 @@ namespace Parameters.数据处理层
 
         #region 公开属性
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_设置组名", DbType = "NVarChar(32)")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_设置组名", DbType = "NVarChar(32) NOT NULL", CanBeNull = false, IsPrimaryKey = true)]
         public string 设置组名
         {
             get
@@ -747,7 +746,7 @@ namespace Parameters.数据处理层
             }
         }
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_变量名", DbType = "NVarChar(40)")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_变量名", DbType = "NVarChar(40) NOT NULL", CanBeNull = false, IsPrimaryKey = true)]
         public string 变量名
         {
             get

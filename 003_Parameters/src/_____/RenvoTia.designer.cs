@@ -895,6 +895,14 @@ namespace Parameters.数据处理层
 			}
 		}
 		
+		public System.Data.Linq.Table<Rec_会员消费> Rec_会员消费
+		{
+			get
+			{
+				return this.GetTable<Rec_会员消费>();
+			}
+		}
+		
 		public System.Data.Linq.Table<Rec_开卡记录> Rec_开卡记录
 		{
 			get

@@ -148,7 +148,6 @@ namespace Parameters.业务逻辑层._91主业务
             o_作废记录.操作员 = o_操作员.姓名;
             o_作废记录.单据类型 = enum_作废单据类型.ToString();
             o_作废记录.顾客ID = long_会员ID;
-            o_作废记录.作废记录ID = long_作废记录ID;       // 单据编号
             o_作废记录.作废金额 = dec_作废金额.ToString();
             o_作废记录.作废日期 = DateTime.Now;
             o_作废记录.作废原因 = str_作废原因;

@@ -70,8 +70,8 @@ namespace Parameters.业务逻辑层._91主业务
                         {
                             throw new Exception("充值金额必须>=0");
                         }
-                        biz_付款.do_充值记录(context2, context, 0, 充值金额.付款方式, 充值金额.付款银行, 充值金额.金额, sys_Operator.姓名, "");
-                        biz_充值模块.do_充值(context2, deci_充值, 0, 会员, rec_开卡记录.开卡记录ID, long_提成员工ID, "", sys_Operator.姓名);//金额不赠送
+                        long long_充值记录ID = biz_充值模块.do_充值(context2, deci_充值, 0, 会员, rec_开卡记录.开卡记录ID, long_提成员工ID, "", sys_Operator.姓名);//金额不赠送
+                        biz_付款.do_充值记录(context2, context, long_充值记录ID, 充值金额.付款方式, 充值金额.付款银行, 充值金额.金额, sys_Operator.姓名, "");
                     }
 
                     context2.SubmitChanges();

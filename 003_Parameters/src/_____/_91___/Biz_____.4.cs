@@ -265,6 +265,25 @@ namespace Parameters.业务逻辑层._91主业务
                 return new_消费单ID;
             }
         }
+
+        /// <summary>
+        /// 本门店未收款的消费单草稿及其会员（非会员为null）
+        /// </summary>
+        public List<View_调单简> Query_消费单草稿列表()
+        {
+            WcfContext context = new WcfContext();
+            using (RenvoTia db = DBConnect.GetDbContext())
+            {
+                var q = from d in db.Rec_消费单
+                        join h in db.Doc_会员 on d.会员ID equals h.会员ID into hs
+                        from h in hs.DefaultIfEmpty()
+                        where d.是否审核 == false && d.门店ID == context.ShopID
+                        orderby d.时间
+                        select new View_调单简 { Rec_消费单 = d, Doc_会员 = h };
+                return q.ToList();
+            }
+        }
+
         public View_调单详 Query_消费单草稿(Int64 _消费单ID)
         {
             using (RenvoTia db = DBConnect.GetDbContext())
