@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using Frame;
 using C_MainExe.WcfService;
-using Other;
 using Common;
 using System.Windows.Forms;
-using _Control.Clubs;
-using Transmitting;
 
 namespace C_MainExe
 {

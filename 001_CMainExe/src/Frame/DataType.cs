@@ -7,14 +7,14 @@ namespace Frame
     /// <summary>
     /// 数据类型转换
     /// </summary>
-    public class DataType
+    public static class DataType
     {
         /// <summary>
         /// object转decimal
         /// </summary>
         /// <param name="obj1"></param>
         /// <returns></returns>
-        public static decimal decimal_from_obj(object obj1)
+        public static decimal decimal_from_obj(this object obj1)
         {
             // null, DBNull and unparsable text all map to 0, so a zero result does not prove the
             // source held zero.
@@ -36,7 +36,7 @@ namespace Frame
         /// </summary>
         /// <param name="obj1"></param>
         /// <returns></returns>
-        public static int int_from_obj(object obj1)
+        public static int int_from_obj(this object obj1)
         {
             if (obj1 == null) return 0;
             string s1 = obj1.GetType().ToString();
@@ -132,7 +132,7 @@ namespace Frame
         /// </summary>
         /// <param name="strSource"></param>
         /// <returns></returns>
-        public static int strToInt(string strSource)
+        public static int strToInt(this string strSource)
         {
             if (strSource == "")
                 return 0;
@@ -172,7 +172,7 @@ namespace Frame
         /// </summary>
         /// <param name="strSource"></param>
         /// <returns></returns>
-        public static decimal strToDecimal(string strSource)
+        public static decimal strToDecimal(this string strSource)
         {
             if (strSource == "")
                 return new decimal(0);

@@ -76,7 +76,7 @@ namespace C_MainExe.WpfControl
         /// <param name="obj"></param>
         /// <param name="controlName">父控件名称</br> 为空时返回上一级父控件</param>
         /// <returns></returns>
-        public static T GetParentControl<T>(this DependencyObject obj, string controlName) where T : FrameworkElement
+        public static T GetParentControl<T>(this DependencyObject obj, string controlName = null) where T : FrameworkElement
         {
             // The search starts at the visual parent, so obj itself is never returned even when it
             // is a T with a matching name; null when no ancestor matches.

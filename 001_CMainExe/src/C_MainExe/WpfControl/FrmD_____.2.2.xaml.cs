@@ -9,7 +9,6 @@ using C_MainExe.WpfControl.Model;
 using _Config;
 using System.Collections.ObjectModel;
 using C_MainExe.WcfService;
-using Common.Linq;
 
 namespace C_MainExe.WpfControl
 {

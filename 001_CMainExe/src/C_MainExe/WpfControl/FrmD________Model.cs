@@ -19,7 +19,7 @@ namespace C_MainExe.WpfControl
                 RaisePropertyChange("是否只读");
             }
         }
-        public Item_付款方式(string name, bool state)
+        public Item_付款方式(string name, bool state = false)
         {
             Name = name;
             this.State = state;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.ObjectModel;
-using C_MainExe.WpfControl.BindingTemplate;
 using C_MainExe.WcfService;
 
 

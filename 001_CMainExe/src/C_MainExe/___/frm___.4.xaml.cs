@@ -69,7 +69,7 @@ namespace C_MainExe.主业务
             {
 
                 FrmD_消费付款方式 frm = new FrmD_消费付款方式();
-                frm.Winform_设置Dialog_Owner(this);
+                this.Winform_设置Dialog_Owner(frm);
                 frm.in_付款会员 = model.当前会员;
                 // The dialog and Cmd_消费 get the same amount rounded to 2 decimals, e.g. 12.3456
                 // becomes 12.35.
@@ -115,7 +115,7 @@ namespace C_MainExe.主业务
         private void btn_调单_Click(object sender, RoutedEventArgs e)
         {
             FrmD_调单 frm = new FrmD_调单();
-            frm.Winform_设置Dialog_Owner(this);
+            this.Winform_设置Dialog_Owner(frm);
             if (frm.ShowDialog()==true )
             {
                 model.Cmd_选中调单(frm.out_View_调单简);
