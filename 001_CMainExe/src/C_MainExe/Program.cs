@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Windows;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using Frame.Client;
 using Common;
 using _Config;
 
@@ -127,6 +126,8 @@ namespace C_MainExe
                 return true;
             }
 
+            // 启动画面不能挡住连接对话框
+            FacePicture_Close();
             var mr = mm.ShowDialog();
             // ShowDialog returns bool?, so a closed window yields null and counts as failure.
             if( mr == true )

@@ -4,43 +4,14 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 
 // IP 获取用的 Web 服务代理（两个站点），地址在配置文件的 MainSpace.Properties.Settings 里。
-// 完整的 Service1 代理是 MainSpace.com.norvovan.www.Service1；这里只有 WebService_API 用到的方法。
 namespace Service1.Web1
 {
-    [DebuggerStepThrough]
+    /// <summary>
+    /// 站点 1 即 MainSpace.com.norvovan.www.Service1（地址 MainApp_com_norvovan_www_Service1）
+    /// </summary>
     [DesignerCategory("code")]
-    [WebServiceBinding(Name="Service1Soap", Namespace="http://tempuri.org/")]
-    public class Service1 : SoapHttpClientProtocol
+    public class Service1 : global::MainSpace.com.norvovan.www.Service1
     {
-        public Service1() {
-            this.Url = global::MainSpace.Properties.Settings.Default.MainApp_com_norvovan_www_Service1;
-        }
-
-        [SoapDocumentMethod("http://tempuri.org/GetIP2", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public string GetIP2(string userName, string passWord, ref string str_Err) {
-            object[] results = this.Invoke("GetIP2", new object[] {
-                        userName,
-                        passWord,
-                        str_Err});
-            str_Err = ((string)(results[1]));
-            return ((string)(results[0]));
-        }
-
-        [SoapDocumentMethod("http://tempuri.org/Get_QQs", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public string Get_QQs(string cond, ref string str_Err) {
-            object[] results = this.Invoke("Get_QQs", new object[] {
-                        cond,
-                        str_Err});
-            str_Err = ((string)(results[1]));
-            return ((string)(results[0]));
-        }
-
-        [SoapDocumentMethod("http://tempuri.org/Get_DownLoadURL", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public string Get_DownLoadURL(string str_type) {
-            object[] results = this.Invoke("Get_DownLoadURL", new object[] {
-                        str_type});
-            return ((string)(results[0]));
-        }
     }
 }
 

@@ -13,8 +13,8 @@ using PublicFunction;
 using System.Runtime.InteropServices;
 
 using MainSpace.Frame;
-using MainSpace.Common;
-using MainSpace.norvovan;
+using Common;
+using Frame;
 using MainSpace;
 
 namespace MainSpace
@@ -330,7 +330,7 @@ namespace MainSpace
                     #region  通过WebService，获取客服QQ
                     string error = "";
                     string version = "正式版";
-                    string qqcode = new MyService().Get_QQs("已停用=0 and 服务类型='" + version + "' and 软件标识='RENVOTIA' ", ref error);
+                    string qqcode = C_MainExe.WebService_API.NewSea_GetQQs("已停用=0 and 服务类型='" + version + "' and 软件标识='RENVOTIA' ", ref error);
                     // A non-empty error returns without setting isLoadOK.
                     if (error != "")
                     {

@@ -113,6 +113,7 @@ namespace _Config
 
                 textWriter.WriteElementString(Add_Pass("str_新海账号"), Add_Pass(str_新海账号));
                 textWriter.WriteElementString(Add_Pass("str_新海密码"), Add_Pass(str_新海密码));
+                textWriter.WriteElementString(Add_Pass("str_IP获取方式"), Add_Pass(str_IP获取方式));
 
 
                 textWriter.WriteElementString(Add_Pass("sn_短信群发"), Add_Pass(sn_短信群发));

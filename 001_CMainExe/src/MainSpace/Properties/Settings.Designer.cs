@@ -16,7 +16,7 @@ namespace MainSpace.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/Service1.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/Service1.asmx")]
         public string MainApp_com_norvovan_www_Service1 {
             get {
                 return ((string)(this["MainApp_com_norvovan_www_Service1"]));
@@ -26,7 +26,7 @@ namespace MainSpace.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/web2/Service1.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/web2/Service1.asmx")]
         public string MainApp_Service1_Web2 {
             get {
                 return ((string)(this["MainApp_Service1_Web2"]));
@@ -36,7 +36,7 @@ namespace MainSpace.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/ServerRent.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/ServerRent.asmx")]
         public string MainApp_ServerRent_Web1 {
             get {
                 return ((string)(this["MainApp_ServerRent_Web1"]));
@@ -46,7 +46,7 @@ namespace MainSpace.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/web2/ServerRent.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/web2/ServerRent.asmx")]
         public string MainApp_ServerRent_Web2 {
             get {
                 return ((string)(this["MainApp_ServerRent_Web2"]));
