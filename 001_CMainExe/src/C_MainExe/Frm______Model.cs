@@ -96,10 +96,9 @@ namespace C_MainExe
         public void Cmd_选择不同分店()
         {
             if (当前选中门店 == null) { List_会员类型 = new ObservableCollection<Doc_会员类型>(); return; }
-            // Keeps only types whose 门店ID equals the selected branch's. The inserted "所有门店" entry
-            // never has 门店ID set, so selecting it matches only types that carry the same unset
-            // value, not every type.
-            List_会员类型 = new ObservableCollection<Doc_会员类型>(All_会员类型.Where(h => h.门店ID == 当前选中门店.门店ID));
+            // Keeps only types whose 门店ID equals the selected branch's; the inserted "所有门店" entry
+            // (门店ID 0) shows every type.
+            List_会员类型 = new ObservableCollection<Doc_会员类型>(All_会员类型.Where(h => 当前选中门店.门店ID == 0 || h.门店ID == 当前选中门店.门店ID));
         }
         /// <summary>
         /// 添加会员类型

@@ -15,8 +15,7 @@ namespace C_MainExe.WpfControl
         #region 属性定义
 
         /// <summary>
-        /// Must be set before the window is shown, because the staff are loaded for this store when
-        /// the window loads.
+        /// The staff are loaded for this store when the window loads; it starts as the current store.
         /// </summary>
         public long 门店ID { get; set; }
         public View_Doc_员工职务 当前选中员工 { get; set; }
@@ -25,6 +24,7 @@ namespace C_MainExe.WpfControl
         public FrmD_选择员工()
         {
             InitializeComponent();
+            门店ID = global::_Config.WcfConnect.ShopID;
         }
 
         #region 窗口事件

@@ -49,7 +49,9 @@ namespace C_MainExe.WpfControl
             剩余秒数 = 5;
             // Probing runs on a separate thread so blocking service calls do not freeze the
             // countdown display.
+            this.Closed += (s, a) => _已关闭 = true;
             Thread thread = new Thread(thread_测试连接);
+            thread.IsBackground = true;
             thread.Start();
         }
         #region 测试链接
@@ -74,10 +76,16 @@ namespace C_MainExe.WpfControl
 
         }
 
+        /// <summary>
+        /// Set on the UI thread when the window closes; the probing thread then stops and no longer
+        /// sets DialogResult.
+        /// </summary>
+        bool _已关闭;
+
         private void thread_测试连接()
         {
             DateTime timeAnit = DateTime.Now;
-            while (true)
+            while (!_已关闭)
             {
                 Thread.Sleep(100);
                 if (Test_测试链接())//测试连接
@@ -86,7 +94,7 @@ namespace C_MainExe.WpfControl
                     {
                         // DialogResult must be set on the UI thread. Setting it closes the dialog,
                         // so the loop ends right after.
-                        this.DialogResult = true;
+                        if (!_已关闭) this.DialogResult = true;
                     }));
                     break;
                 }
@@ -102,7 +110,7 @@ namespace C_MainExe.WpfControl
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        this.DialogResult = false;
+                        if (!_已关闭) this.DialogResult = false;
                     }));
                     break;
                 }

@@ -38,7 +38,7 @@ namespace C_MainExe.WpfControl
             set
             {
                 list_月份 = value;
-                this.RaisePropertyChange("起始月份");
+                this.RaisePropertyChange("List_月份");
             }
         }
 
@@ -74,16 +74,17 @@ namespace C_MainExe.WpfControl
             #region 月份选项
             DateTime stratMonth =  _最早业务时间;
             List_月份 = new List<SearchMonth>();
-            // Adds one entry per month, from month 1 up to the current month number, all in the
-            // year of the earliest business time. The earliest time's own month is ignored.
-            for (int i = 1; i <= DateTime.Now.Month; i++)
+            // One entry per month, from the month of the earliest business time up to the current
+            // month (at least the current month).
+            DateTime dt = new DateTime(stratMonth.Year, stratMonth.Month, 1);
+            DateTime 本月 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            if (dt > 本月) dt = 本月;
+            for (; dt <= 本月; dt = dt.AddMonths(1))
             {
-                DateTime dt = DateTime.Parse(stratMonth.Year + "-" + i + "-1");
                 List_月份.Add(new SearchMonth(dt));
             }
 
-            // The list always has at least one entry, since Month is at least 1. Both selections
-            // start on the last entry.
+            // Both selections start on the last entry.
             选中起始月份 = List_月份.LastOrDefault();
             选中结束月份 = List_月份.LastOrDefault();
 

@@ -58,7 +58,10 @@ namespace C_MainExe.查询
 
         private void dp_日期_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
         {
-            // Both date pickers use this handler, so a change to either date reruns the query.
+            // Both date pickers use this handler, so a change to either date reruns the query. The
+            // event comes before the bindings write back, so the new dates are taken here.
+            model.StartDate = dp_起始日期.SelectedDate ?? model.StartDate;
+            model.EndDate = dp_结束日期.SelectedDate ?? model.EndDate;
             model.Cmd_查询会员记录();
         }
 

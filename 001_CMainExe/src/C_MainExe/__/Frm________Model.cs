@@ -134,11 +134,18 @@ namespace C_MainExe.查询
 
         public void Cmd_查询会员记录()
         {
-            // With no member selected, only the top-up list and its total are reset.
+            // With no member selected, every record list and total is reset.
             if (当前会员 == null)
             {
                 List_充值记录 = new ObservableCollection<Rec_充值记录>();
                 储值记录合计 = "";
+                List_会员剩余项目次数 = new ObservableCollection<View_会员剩余项目次数>();
+                List_充次记录 = new ObservableCollection<View_会员充次记录>();
+                List_积分记录 = new ObservableCollection<Rec_积分变化记录>();
+                积分记录合计 = "";
+                List_消费单 = new ObservableCollection<View_消费单>();
+                List_消费明细 = new ObservableCollection<WcfService.View_消费明细1>();
+                消费单合计 = "";
                 return;
             }
 

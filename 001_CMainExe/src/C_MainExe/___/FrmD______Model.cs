@@ -73,9 +73,7 @@ namespace C_MainExe.主业务
             set
             {
                 _兑现数量 = value;
-                // The raised name differs from the property name, so bindings to 兑现数量 are not
-                // notified by this setter.
-                this.RaisePropertyChange("使用数量");
+                this.RaisePropertyChange("兑现数量");
                 _计算使用积分();
             }
         }

@@ -161,6 +161,7 @@ namespace C_MainExe.主业务
                 return;
             }
 
+            model.当前编辑参数.会员.顾客密码 = pw_密码.Password;
             if (String.IsNullOrWhiteSpace(model.当前编辑参数.会员.顾客密码))
             {
                 if (MessageBox.Show("确定不输入会员密码吗?", "提示", MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)

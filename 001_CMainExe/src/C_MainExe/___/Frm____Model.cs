@@ -31,7 +31,7 @@ namespace C_MainExe.主业务
 
         public void Load()
         {
-            总还款金额 = 101;
+            总还款金额 = 0;
         }
 
         public override void Base_当前会员改变(View_会员 view_当前会员)

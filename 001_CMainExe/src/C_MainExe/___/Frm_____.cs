@@ -62,7 +62,15 @@ namespace C_MainExe.主业务
                 MessageBox.Show("至少需要一个项目消费次数大于0!");
                 return;
             }
-            model.Cmd_计次消费();
+            try
+            {
+                model.Cmd_计次消费();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             this.uc_当前会员.Set_当前会员(null);
             // The grid is bound to this list; an empty collection clears the booked counts from
             // view.
@@ -150,18 +158,9 @@ namespace C_MainExe.主业务
                 }
             }
 
-            try
+            using (MainBusinessClient client = WcfConnect.GetMainBusiness())
             {
-                using (MainBusinessClient client = WcfConnect.GetMainBusiness())
-                {
-                    client.Pay_按次消费(当前会员.会员.会员ID, 提成员工ID, list_消费数据);
-                }
-                
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-                return;
+                client.Pay_按次消费(当前会员.会员.会员ID, 提成员工ID, list_消费数据);
             }
 
 

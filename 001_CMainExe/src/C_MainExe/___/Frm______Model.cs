@@ -66,7 +66,7 @@ namespace C_MainExe.主业务
             set
             {
                 _兑现数量 = value;
-                RaisePropertyChange("使用数量");
+                RaisePropertyChange("兑现数量");
 
                 // The points to spend are also recomputed whenever the quantity changes.
                 _计算使用积分();

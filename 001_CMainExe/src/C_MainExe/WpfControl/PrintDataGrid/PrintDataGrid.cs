@@ -66,11 +66,11 @@ namespace C_MainExe.WpfControl.PrintDataGrid
             xpsDocWriter.Write(document);
 
             FrmD_打印预览 frm = new FrmD_打印预览();
-            // The fixed document sequence is taken before the package is closed, and the dialog
-            // then shows that sequence.
+            // The package stays open while the preview shows it, because the viewer reads its pages
+            // on demand.
             frm.documentViewer.Document = xpsDoc.GetFixedDocumentSequence();
-            xpsDoc.Close();
             frm.ShowDialog();
+            xpsDoc.Close();
 
 
         }
