@@ -1,0 +1,95 @@
+using System;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using _Config;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Issue 15: client start — login through FrmLogin's own code, the licence/trial inputs of Program.is_正版测试.
+    /// </summary>
+    [Collection("Server")]
+    public class ClientStartTests
+    {
+        readonly ServerFixture server;
+
+        public ClientStartTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void 登录_设置消息头_操作员和权限()
+        {
+            string oldFile = global_Set.xmlFileName;
+            global_Set.xmlFileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            try
+            {
+                // 权限编辑器(Frm_RightManage)的保存：管理员得到全部菜单和按钮权限
+                var 菜单权限 = Parameters.biz_Right._取得所有权限项().objs.Where(r => r.权限类别 == "菜单" || r.权限类别 == "按钮").Select(r => r.权限ID).ToList();
+                int 删除数量;
+                using (var client = WcfConnect.GetBizRole())
+                {
+                    client.Role_保存用户菜单权限列表(out 删除数量, new ObservableCollection<int>(菜单权限), (int)server.OperatorID, Parameters.biz_Right._取得菜单管理员权限().权限ID);
+                }
+
+                global_Set.s_NowShopID = server.ShopID;
+                WcfConnect.OperatorID = WcfConnect.ShopID = WcfConnect.CompanyID = 0;
+                Parameters.biz_Right.os_NowOperatorRights = null;
+                var frm = new MainSpace.FrmLogin();
+                frm.init_操作员列表();
+
+                Assert.Equal("密码错误", frm.do_登录("管理员", "123"));
+                Assert.Equal(0, WcfConnect.OperatorID);
+                Assert.Null(Parameters.biz_Right.os_NowOperatorRights);
+
+                Assert.Equal("", frm.do_登录("管理员", ""));
+                Assert.Equal(server.OperatorID, WcfConnect.OperatorID);
+                Assert.Equal(server.ShopID, WcfConnect.ShopID);
+                Assert.Equal(server.CompanyID, WcfConnect.CompanyID);
+                Assert.Equal(server.OperatorID.ToString(), global_Set.sNowOperatorID);
+                Assert.Equal("管理员", global_Set.sNowOperatorName);
+                Assert.Equal("管理员", global_Set.LastOperatorName);
+                Assert.Equal(菜单权限.OrderBy(i => i), Parameters.biz_Right.os_NowOperatorRights.objs.Select(r => r.权限ID).OrderBy(i => i));
+            }
+            finally
+            {
+                File.Delete(global_Set.xmlFileName);
+                global_Set.xmlFileName = oldFile;
+                WcfConnect.OperatorID = server.OperatorID;
+                WcfConnect.ShopID = server.ShopID;
+                WcfConnect.CompanyID = server.CompanyID;
+            }
+        }
+
+        /// <summary>
+        /// Program.is_正版测试 stops the start when the saved code is no registration code and the server reports 0 days.
+        /// The method itself shows WPF message boxes (PresentationFramework, not in Mono), so its two inputs are checked here.
+        /// </summary>
+        [Fact]
+        public void 未注册且试用天数为0_启动被拦下()
+        {
+            string old_reg = global_Set.reg_code;
+            // The server's trial ends once there are more than 200 consumption slips.
+            string values = string.Join(",", Enumerable.Range(0, 201).Select(i =>
+                "(" + (900000000 + i) + ",0," + server.ShopID + ",'T" + i + "','2026-01-01','2026-01-01',0,0,0,0,0,0)"));
+            Parameters.数据处理层.DBConnect.ExcuteSql("INSERT INTO rec_消费单 (消费单ID,会员ID,门店ID,票号,日期,时间,消费总金额,收款额,优惠额,欠款额,是否按次消费,是否审核) VALUES " + values);
+            try
+            {
+                global_Set.reg_code = "12345-67890-11111";
+                Assert.False(new MainSpace.Frm_UseReg().testRegCodeOk());
+                using (var db = WcfConnect.GetBizCommand())
+                {
+                    Assert.Equal(0, db.Get_软件使用剩余天数());
+                }
+            }
+            finally
+            {
+                global_Set.reg_code = old_reg;
+                Parameters.数据处理层.DBConnect.ExcuteSql("DELETE FROM rec_消费单 WHERE 消费单ID >= 900000000");
+            }
+        }
+    }
+}
