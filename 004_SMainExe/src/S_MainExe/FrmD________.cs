@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Frame.ClassSon;
 using Frame;
 using Parameters;
 

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Security.Principal;
 using System.IO;
 using Parameters;
-using Parameters.DELL;
 using PublicFunction;
 
 namespace S_MainExe
@@ -25,7 +24,7 @@ namespace S_MainExe
             }
             if (!File.Exists(Parameters.S_global_Set.rightXml))
             {
-                MessageBox.Show("找不到权限文件:" + Parameters.S_global_Set.xmlFileName);
+                MessageBox.Show("找不到权限文件:" + Parameters.S_global_Set.rightXml);
                 return;
             }
             #endregion

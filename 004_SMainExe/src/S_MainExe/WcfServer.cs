@@ -5,7 +5,6 @@ using System.Threading;
 using System.ServiceModel.Description;
 using System.Net;
 using System.Net.Sockets;
-using Parameters.Class;
 
 namespace S_MainExe
 {
@@ -132,7 +131,8 @@ namespace S_MainExe
             tcpBingding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             tcpBingding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
             tcpBingding.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
-            tcpBingding.ReliableSession.Enabled = false;
+            if (tcpBingding.ReliableSession != null) //Mono 的 NetTcpBinding 没有 ReliableSession（为 null）
+                tcpBingding.ReliableSession.Enabled = false;
             //设置EndPoint，此处指定接口类型和binding的名称
             host.AddServiceEndpoint(typeof(Parameters.Wcf接口.IBizCommonService), tcpBingding, "Service");
             host.AddServiceEndpoint(typeof(Parameters.业务逻辑层._99系统.IBizRoleService), tcpBingding, "Service");

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Frame;
-using Frame.ClassSon;
 
 namespace Frame.Database
 {
@@ -73,6 +72,7 @@ namespace Frame.Database
             // 
             // btn_Ok
             // 
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.TabIndex = 0;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 

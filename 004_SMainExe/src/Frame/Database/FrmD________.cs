@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Frame;
-using Frame.ClassSon;
 
 namespace Frame.Database
 {
