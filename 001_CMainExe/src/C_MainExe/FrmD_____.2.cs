@@ -90,7 +90,7 @@ namespace C_MainExe
 
             rec.备注 = txt_备注.Text;
             // The sign was already applied while typing, so the amount is sent as shown.
-            rec.金额 = DataType.decimal_from_obj(txt_金额.Text);
+            rec.金额 = Frame.DataType.decimal_from_obj(txt_金额.Text);
             rec.门店ID = WcfConnect.ShopID;
             rec.日期 = dtp_日期.Value;
             rec.收支项ID = _doc_收支项.收支项ID;
@@ -169,7 +169,7 @@ namespace C_MainExe
         {
             if (_doc_收支项.收入或支出 == "支出")
             {
-                decimal d = DataType.decimal_from_obj(txt_金额.Text);
+                decimal d = Frame.DataType.decimal_from_obj(txt_金额.Text);
                 if (d > 0)
                 {
                     txt_金额.Text = (d * -1).ToString();

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Frame;
 using DevComponents.DotNetBar;
 using PublicFunction;
-using PublicFunction.AddressPublic;
 
 namespace C_MainExe
 {
@@ -31,7 +30,7 @@ namespace C_MainExe
                         CheckBox ck = (CheckBox)a;
                         // In weekly mode boxes above 7 are hidden, and the OK and select-all loops
                         // skip hidden boxes, so a weekly result holds only days 1–7.
-                        if (DataType.int_from_obj(ck.Text)>7)
+                        if (Frame.DataType.int_from_obj(ck.Text)>7)
                         {
                             ck.Visible = false;
                         }
@@ -48,7 +47,7 @@ namespace C_MainExe
                     if (a is CheckBox)
                     {
                         CheckBox ck = (CheckBox)a;
-                        int dt = DataType.int_from_obj(ck.Text);
+                        int dt = Frame.DataType.int_from_obj(ck.Text);
                         // Commas on both sides make this a whole-number match, so ticking 1 is not
                         // triggered by 11 or 21 in ",11,21,".
                         if (_str_具体日期s.Contains("," + dt + ","))

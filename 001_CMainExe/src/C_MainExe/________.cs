@@ -100,8 +100,7 @@ namespace C_MainExe
              // default set at the top of Load.
              cb_性别.SelectedIndex = _view_会员.会员.性别 == "男" ? 0 : 1;
              dtp_登记日期.Value = Frame.DataType.ToDateTime(_view_会员.会员.登记日期);
-             // A null birthday shows as DateTime.MinValue. OK writes the picker value back
-             // unchanged, so a missing birthday is saved as MinValue.
+             // A null date shows as DateTime.MinValue; OK saves MinValue back as null.
              dtp_生日.Value = _view_会员.会员.生日 == null ? DateTime.MinValue : Frame.DataType.ToDateTime(_view_会员.会员.生日);
              dtp_阴历生日.Value = _view_会员.会员.阴历生日 == null ? DateTime.MinValue : Frame.DataType.ToDateTime(_view_会员.会员.阴历生日);
              dtp_有效期截止.Value = Frame.DataType.ToDateTime(_view_会员.会员.有效期截止);
@@ -1092,16 +1091,16 @@ namespace C_MainExe
             // only these edited fields change.
             _view_会员.会员.会员名称 = txt_会员名称.Text;
             _view_会员.会员.输入码 = txt_输入码.Text;
-            _view_会员.会员.登记日期 = dtp_登记日期.Value;
-            _view_会员.会员.有效期截止 = dtp_有效期截止.Value;
+            _view_会员.会员.登记日期 = dtp_登记日期.Value == DateTime.MinValue ? (DateTime?)null : dtp_登记日期.Value;
+            _view_会员.会员.有效期截止 = dtp_有效期截止.Value == DateTime.MinValue ? (DateTime?)null : dtp_有效期截止.Value;
             _view_会员.会员.地址 = txt_地址.Text;
             _view_会员.会员.备注 = txt_备注.Text;
             _view_会员.会员.性别 = cb_性别.Text;
             _view_会员.会员.手机 = txt_手机.Text;
             _view_会员.会员.固定电话 = txt_固定电话.Text;
             _view_会员.会员.QQ = txt_QQ.Text;
-            _view_会员.会员.生日 = dtp_生日.Value;
-            _view_会员.会员.阴历生日 = dtp_阴历生日.Value;
+            _view_会员.会员.生日 = dtp_生日.Value == DateTime.MinValue ? (DateTime?)null : dtp_生日.Value;
+            _view_会员.会员.阴历生日 = dtp_阴历生日.Value == DateTime.MinValue ? (DateTime?)null : dtp_阴历生日.Value;
             _view_会员.会员.身份证 = txt_身份证.Text;
             _view_会员.会员.车牌号 = txt_车牌号.Text;
 

@@ -1,5 +1,3 @@
-using DataBase;
-using Lib.Common;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -42,6 +42,34 @@ namespace Common
         }
 
         /// <summary>
+        /// 打开报表 str_报表文件名（在报表路径下），str_标签名 为报表标题
+        /// </summary>
+        public Frm_PrintBase(string str_报表文件名, string str_标签名, printType type)
+            : this()
+        {
+            _ReportName = str_报表文件名;
+            _TagName = str_标签名;
+            _printType = type;
+        }
+
+        private void Frm_PrintBase_Load(object sender, EventArgs e)
+        {
+            this.Text = _TagName;
+            _GridppReport.LoadFromFile(_ReportFilePath + _ReportName);
+            _GridppReport.Initialize += new grproLib._IGridppReportEvents_InitializeEventHandler(gReport_Initialize);
+            _GridppReport.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(ReportFetchRecord);
+
+            grid_view.ToolbarVisible = Is_显示工具条;
+            panel_Bottom.Visible = _IsShowButton;
+            // 能管理操作员权限的操作员可以设计报表
+            _IsHave_设计报表权 = Parameters.biz_Right.os_NowOperatorRights != null && Parameters.biz_Right.os_NowOperatorRights.HaveRight("菜单", "操作员权限管理");
+            btn_设计报表.Visible = _IsShowButton && _IsHave_设计报表权;
+
+            grid_view.Report = _GridppReport;
+            grid_view.Start();
+        }
+
+        /// <summary>
         /// 刷新显示报表及其子报表。
         /// （用于在合并报表中，子报表替换时执行刷新显示。）
         /// </summary>

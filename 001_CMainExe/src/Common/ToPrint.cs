@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using C_PF;
-using C_MainExe.Frame;
+using Frame;
 
 
 namespace Common

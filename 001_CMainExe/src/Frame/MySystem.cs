@@ -163,7 +163,7 @@ namespace Frame
                     if (isAutoRun)
                         reg.SetValue(name, fileName);
                     else
-                        reg.SetValue(name, false);
+                        reg.DeleteValue(name, false);
                 }
                 catch (Exception e)
                 {

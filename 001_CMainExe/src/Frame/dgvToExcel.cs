@@ -29,7 +29,7 @@ namespace Frame
             if (caption != null && caption.Trim() != "")
             {
                 strExccelXml += "<tr><td></td></tr>";
-                strExccelXml += "<tr><td>"+caption+"</td></tr>";
+                strExccelXml += "<tr><td>"+System.Security.SecurityElement.Escape(caption)+"</td></tr>";
                 strExccelXml += "<tr><td></td></tr>";
             }
             if (WriteIntoFile(strExccelXml, false) == false)
@@ -46,7 +46,7 @@ namespace Frame
                 if (dgv_Main.Columns[i].Visible)
                 {
                     strExccelXml += "<td>";
-                    strExccelXml += dgv_Main.Columns[i].HeaderText;
+                    strExccelXml += System.Security.SecurityElement.Escape(dgv_Main.Columns[i].HeaderText);
                     strExccelXml += "</td>";
                 }
             }
@@ -80,10 +80,8 @@ namespace Frame
                             if (dgv_Main.Rows[i].Cells[y].Value.GetType() == typeof(int)
                                 || dgv_Main.Rows[i].Cells[y].Value.GetType() == typeof(Decimal))
                                 str单元格 = str单元格.Replace("ss:Type=\"String\"", "ss:Type=\"Number\"");
-                            // Only angle brackets are stripped from cell text. Other characters
-                            // are written as they are.
-                            xmlstring = xmlstring.Replace("<", "");
-                            xmlstring = xmlstring.Replace(">", "");
+                            // Cell text is written XML-escaped (& < > " ').
+                            xmlstring = System.Security.SecurityElement.Escape(xmlstring);
                             str单元格 += xmlstring;
                         }
 

@@ -291,6 +291,39 @@ namespace Parameters
             }
 
         }
+
+        /// <summary>
+        /// 转为 列名-值 字典（与 Mapping 的列名相同，值不为 null），保存权限项时使用
+        /// </summary>
+        public Dictionary<string, object> ToDicRow()
+        {
+            Dictionary<string, object> dic = new Dictionary<string, object>();
+            dic.Add("权限ID", _权限ID);
+            dic.Add("权限类别", _权限类别);
+            dic.Add("业务权限名称", _业务权限名称);
+            dic.Add("多窗口限制", _多窗口限制);
+            dic.Add("菜单层次", _菜单层次);
+            dic.Add("菜单顺序", _菜单顺序);
+            dic.Add("菜单标题", _菜单标题);
+            dic.Add("上级菜单ID", _上级菜单ID);
+            dic.Add("DLL名称", _DLL名称);
+            dic.Add("程序访问名称", _程序访问名称);
+            dic.Add("按钮坐标_X", _按钮坐标_X);
+            dic.Add("按钮坐标_Y", _按钮坐标_Y);
+            dic.Add("按钮图片", _按钮图片);
+            dic.Add("按钮分类", _按钮分类);
+            dic.Add("按钮样式", _按钮样式);
+            dic.Add("附加信息", _附加信息);
+            dic.Add("程序分类", _程序分类);
+            dic.Add("系统功能", _系统功能);
+            dic.Add("是否显示菜单", _是否显示菜单);
+            dic.Add("是否显示按钮", _是否显示按钮);
+            dic.Add("是否模式窗口", _是否模式窗口);
+            dic.Add("是否MDI窗口", _是否MDI窗口);
+            dic.Add("功能说明", _功能说明);
+            dic.Add("关联功能ID", _关联功能ID ?? "");
+            return dic;
+        }
     }
     public class os_Right
     {
@@ -649,7 +682,7 @@ namespace Parameters
         public static int GetExceptionNum(Exception e)
         {
             PropertyInfo pi = e.GetType().GetProperty("HResult",
-            BindingFlags.NonPublic | BindingFlags.Instance);
+            BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
             object value = pi.GetValue(e, null);
             int hr = (int)value;
             return hr;

@@ -7,7 +7,7 @@ namespace Frame.MyControls
     /// <summary>
     /// 统计
     /// </summary>
-    public partial class Frm_统计 : Frame.MyControls.FrmBaseDialog
+    public partial class Frm_统计 : Frame.FrmBaseDialog
     {
         public DataGridView dgv_Main;
         private DataTable dt = new DataTable();
@@ -92,6 +92,8 @@ namespace Frame.MyControls
             // With nothing checked, splitting "" would yield one empty name.
             if (clst_统计条件.CheckedItems.Count == 0 || clst_统计项目.CheckedItems.Count == 0 )
             {
+                // None keeps the dialog open so the items can be chosen.
+                this.DialogResult = DialogResult.None;
                 MessageBox.Show("请选择统计项");
                 return;
             }

@@ -113,10 +113,9 @@ namespace Frame.MyControls
         {
             if (dgv_Using == null)
                 return;
-            // This key is the form type name plus the grid name with no tag appended. SaveSetting
-            // and ReadSetting append GetTag() to their keys.
+            // Same key as SaveSetting: form type name, grid name and GetTag().
             string rootName = this.FindForm().GetType().FullName;
-            rootName += "." + dgv_Using.Name;
+            rootName += "." + dgv_Using.Name + GetTag();
             string[] colNames = new string[dgv_Using.Columns.Count];
             for (int j = 0; j < dgv_Using.Columns.Count; j++)
             {
