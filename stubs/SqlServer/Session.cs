@@ -390,7 +390,12 @@ public sealed class Session : IDisposable
     }
 
     static IEnumerable<(string, object)> Params(IDictionary<string, (SqlType type, object value)> prms)
-        => prms == null ? Enumerable.Empty<(string, object)>() : prms.Select(p => (p.Key, p.Value.value is DBNull ? null : p.Value.value));
+        => prms == null ? Enumerable.Empty<(string, object)>() : prms.Select(p => (p.Key, p.Value.value switch
+        {
+            DBNull => null,
+            DateTime d => new DateTime((d.Ticks + 5000) / 10000 * 10000), // the DATETIME(3) columns hold milliseconds
+            var v => v
+        }));
 
     Translator NewTranslator(List<Tok> toks, IDictionary<string, (SqlType type, object value)> prms)
     {
