@@ -2,7 +2,8 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.ServiceModel;
+using System.Collections.Generic;
+using System.Threading;
 using Xunit;
 
 namespace Tests
@@ -26,7 +27,7 @@ namespace Tests
         public long ShopID { get; private set; }
         public long CompanyID { get; private set; }
 
-        ServiceHost host;
+        readonly S_MainExe.WcfServer server = new S_MainExe.WcfServer();
 
         public ServerFixture()
         {
@@ -38,8 +39,20 @@ namespace Tests
                 throw new Exception("软件标识错误!");
             }
             Port = FreePort();
-            host = GetHost(Port, "127.0.0.1");
-            host.Open();
+            string message = null;
+            bool running = false;
+            var stateChanged = new ManualResetEventSlim();
+            server.StateChange += (isRunning, stateMessage) =>
+            {
+                running = isRunning;
+                message = stateMessage;
+                stateChanged.Set();
+            };
+            server.Start(new KeyValuePair<string, int>("127.0.0.1", Port));
+            if (!stateChanged.Wait(TimeSpan.FromMinutes(1)) || !running)
+            {
+                throw new Exception("WCF 服务未启动: " + message);
+            }
             if (new Parameters.业务逻辑层._99系统.Biz_系统().Add_首次安装系统日期() == false)
             {
                 throw new Exception("保存安装系统日期失败");
@@ -70,42 +83,9 @@ namespace Tests
             return port;
         }
 
-        /// <summary>
-        /// Until S_MainExe builds: the host exactly as S_MainExe.WcfServer.getHost makes it, less its
-        /// MyEndpointBehavior (a message inspector that does nothing).
-        /// </summary>
-        static ServiceHost GetHost(int port, string hostIp)
-        {
-            var uri = new Uri("net.tcp://" + hostIp + ":" + port + "/");
-            var host = new ServiceHost(typeof(Parameters.Wcf接口.Service), uri);
-
-            var tcpBingding = new NetTcpBinding(SecurityMode.None);
-            tcpBingding.CloseTimeout = tcpBingding.OpenTimeout = new TimeSpan(0, 1, 0);
-            tcpBingding.ReceiveTimeout = tcpBingding.SendTimeout = new TimeSpan(0, 10, 0);
-            tcpBingding.TransactionFlow = false;
-            tcpBingding.TransferMode = TransferMode.Buffered;
-            tcpBingding.MaxBufferPoolSize = tcpBingding.MaxBufferSize = int.MaxValue;
-            tcpBingding.MaxReceivedMessageSize = int.MaxValue;
-            tcpBingding.ReaderQuotas.MaxDepth = 32;
-            tcpBingding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-            tcpBingding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-            tcpBingding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
-            tcpBingding.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
-            if (tcpBingding.ReliableSession != null) // Mono's NetTcpBinding has none (null)
-            {
-                tcpBingding.ReliableSession.Enabled = false;
-            }
-            host.AddServiceEndpoint(typeof(Parameters.Wcf接口.IBizCommonService), tcpBingding, "Service");
-            host.AddServiceEndpoint(typeof(Parameters.业务逻辑层._99系统.IBizRoleService), tcpBingding, "Service");
-            host.AddServiceEndpoint(typeof(Parameters.业务逻辑层._90资料.IBizDoc), tcpBingding, "Service");
-            host.AddServiceEndpoint(typeof(Parameters.业务逻辑层._91主业务.IMainBusiness), tcpBingding, "Service");
-            host.AddServiceEndpoint(typeof(Parameters.业务逻辑层._92查询.IBizQuery), tcpBingding, "Service");
-            return host;
-        }
-
         public void Dispose()
         {
-            try { host.Close(); } catch { host.Abort(); }
+            server.Stop();
         }
     }
 }
