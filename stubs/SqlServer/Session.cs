@@ -32,6 +32,8 @@ public sealed class Session : IDisposable
     string _loginDb = "master";
     int _tranCount; byte[] _tranDesc = new byte[8];
     string _clientCwd; bool _cwdLooked;
+    string _last = "";
+    volatile bool _attn; volatile MySqlCommand _cur;
 
     public Session(Store st, Socket sock)
     {
@@ -61,15 +63,31 @@ public sealed class Session : IDisposable
 
     public void Run()
     {
+        // A reader thread queues the requests, so an ATTENTION can cancel the statement that is running.
+        var inbox = new System.Collections.Concurrent.BlockingCollection<(byte, byte, byte[])?>();
+        new Thread(() =>
+        {
+            try
+            {
+                while (true)
+                {
+                    var m = _io.ReadMessage();
+                    if (m?.type == 6) { _attn = true; if (Program.Verbose) Program.Log($"spid {Spid} attention"); if (_cur != null) try { using var c = St.Open(""); Store.Exec(c, "KILL QUERY " + _my.ServerThread); } catch (Exception ex) { Program.Log("cancel: " + ex.Message); } }
+                    inbox.Add(m);
+                    if (m == null) break;
+                }
+            }
+            catch { inbox.Add(null); }
+        }) { IsBackground = true, Name = "tds-read" + Spid }.Start();
         try
         {
             while (true)
             {
-                var m = _io.ReadMessage();
+                var m = inbox.Take();
                 if (m == null) break;
                 var (type, status, data) = m.Value;
                 var w = new TdsWriter();
-                if ((status & 0x18) != 0 && _my != null) Reset(w);
+                if ((status & 0x18) != 0 && _my != null) Reset(w, (status & 0x10) != 0);
                 switch (type)
                 {
                     case 0x12: _io.WriteMessage(4, PreLogin()); continue;
@@ -77,7 +95,7 @@ public sealed class Session : IDisposable
                     case 0x01: Batch(data, w); break;
                     case 0x03: Rpc(data, w); break;
                     case 0x0E: TranManager(data, w); break;
-                    case 0x06: w.Done(0xFD, 0x20, 0, 0); break;
+                    case 0x06: _attn = false; w.Done(0xFD, 0x20, 0, 0); break;
                     default: w.Error(50000, 0, 16, $"TDS message type {type} is not supported by the stand-in", ServerName); w.Done(0xFD, 2, 0, 0); break;
                 }
                 _io.WriteMessage(4, w.ToArray());
@@ -136,9 +154,9 @@ public sealed class Session : IDisposable
         return true;
     }
 
-    void Reset(TdsWriter w)
+    void Reset(TdsWriter w, bool keepTran)
     {
-        if (_tranCount > 0) { try { Store.Exec(_my, "ROLLBACK"); } catch { } _tranCount = 0; }
+        if (_tranCount > 0 && !keepTran) { try { Store.Exec(_my, "ROLLBACK"); } catch { } _tranCount = 0; }
         if (!Database.Equals(_loginDb)) { try { _my.ChangeDatabase(Store.My(_loginDb)); Database = _loginDb; } catch { } }
         w.EnvChangeBytes(18, Array.Empty<byte>(), Array.Empty<byte>());
     }
@@ -250,6 +268,9 @@ public sealed class Session : IDisposable
             {
                 Program.Log($"spid {Spid} [{Database}] ERROR {ex.Message}\n  T-SQL: {sql.Substring(st[0].Start, st[^1].End - st[0].Start)}");
                 if (ex is not TsqlError && ex is not MySqlException) Program.Log(ex.ToString());
+                if (ex is MySqlException { Number: 1205 })
+                    foreach (var s in All.Values.Where(s => s._tranCount > 0 && s != this))
+                        Program.Log($"  spid {s.Spid} [{s.Database}] holds an open transaction; its last statement: {s._last}");
                 Error(w, ex);
                 if (inProc) w.Done(0xFF, 2, 0, 0);
                 return true;
@@ -266,6 +287,7 @@ public sealed class Session : IDisposable
     public void ExecStatement(string src, List<Tok> st, IDictionary<string, (SqlType type, object value)> prms, TdsWriter w, bool inProc)
     {
         string text = src.Substring(st[0].Start, st[^1].End - st[0].Start);
+        _last = text;
         int doneTok = inProc ? 0xFF : 0xFD;
         void Done(long? count, int cmd = 0) => w.Done(doneTok, 0x01 | (count != null ? 0x10 : 0), cmd, count ?? 0);
         if (Program.Verbose) Program.Log($"spid {Spid} [{Database}] {text}" + (prms == null ? "" : "  -- " + string.Join(", ", prms.Select(p => $"{p.Key}={p.Value.value}"))));
@@ -349,8 +371,16 @@ public sealed class Session : IDisposable
         var trans = NewTranslator(st, prms);
         string sql = trans.Translate();
         if (Program.Verbose) Program.Log("   -> " + sql);
+        if (_attn) throw new TsqlError(3617, "The statement was cancelled (attention).", 11);
         using var cmd = new MySqlCommand(sql, _my);
         foreach (var p in Params(prms)) cmd.Parameters.AddWithValue(p.Item1, p.Item2);
+        _cur = cmd;
+        try { Run(cmd, trans, w, doneTok, w0); } finally { _cur = null; }
+    }
+
+    void Run(MySqlCommand cmd, Translator trans, TdsWriter w, int doneTok, string w0)
+    {
+        void Done(long? count, int code = 0) => w.Done(doneTok, 0x01 | (count != null ? 0x10 : 0), code, count ?? 0);
         using var rd = cmd.ExecuteReader();
         int cmdCode = w0 switch { "INSERT" => 0xC3, "UPDATE" => 0xC5, "DELETE" => 0xC4, "SELECT" => 0xC1, _ => 0 };
         do
@@ -361,7 +391,7 @@ public sealed class Session : IDisposable
                 w.ColMetadata(cols);
                 long n = 0;
                 var vals = new object[rd.FieldCount];
-                while (rd.Read())
+                while (!_attn && rd.Read())
                 {
                     w.U8(0xD1);
                     for (int i = 0; i < cols.Count; i++)

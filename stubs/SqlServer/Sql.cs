@@ -420,6 +420,7 @@ public sealed class Translator
     {
         while (T[s].Kind == K.LP && Match(s) == e - 1) { s++; e--; if (s >= e) return null; }
         var t = T[s];
+        if (t.Is("SELECT")) { var it = Items(s); return it.Count > 0 ? TypeOf(it[0].s, it[0].e) : null; }
         if (e - s == 1)
         {
             switch (t.Kind)
