@@ -140,6 +140,7 @@ namespace grproLib
     public class IGRControl
     {
         public IGRControl() { AsStaticBox = new IGRStaticBox(); AsSubReport = new IGRSubReport(); Visible = true; }
+        internal bool InFooter;
         public string Name { get; set; }
         public bool Visible { get; set; }
         public IGRStaticBox AsStaticBox { get; private set; }
@@ -206,7 +207,7 @@ namespace grproLib
                 foreach (IGRColumn col in DetailGrid.Columns.Where(x => x.Name == cell.Get("Column"))) col.Title = cell.Get("Text");
             foreach (GrfNode c in root.ItemsOf("Control"))
             {
-                IGRControl ctl = new IGRControl { Name = c.Get("Name"), Visible = c.Get("Visible") != "F" };
+                IGRControl ctl = new IGRControl { Name = c.Get("Name"), Visible = c.Get("Visible") != "F", InFooter = root.ItemsOf("ReportFooter").Any(r => r.All().Contains(c)) };
                 ctl.AsStaticBox.Text = c.Get("Text") != "" ? c.Get("Text") : (c.Get("Parameter") != "" ? "[#" + c.Get("Parameter") + "#]" : "");
                 controls.Add(ctl);
             }
@@ -258,17 +259,23 @@ namespace grproLib
         {
             StringBuilder sb = new StringBuilder();
             if (Title != "") sb.AppendLine(Title);
-            foreach (IGRControl c in controls.Where(x => x.Visible && x.AsStaticBox.Text != ""))
+            AppendControls(sb, false);
+            List<IGRColumn> cols = DetailGrid.Columns.Where(x => x.Visible).ToList();
+            sb.AppendLine(string.Join("\t", cols.Select(x => x.Title)));
+            for (int r = 0; r < DetailGrid.Recordset.RecordCount; r++)
+                sb.AppendLine(string.Join("\t", cols.Select(x => Convert.ToString(DetailGrid.Recordset.GetValue(r, x.DataField)))));
+            AppendControls(sb, true);
+            return sb.ToString();
+        }
+
+        private void AppendControls(StringBuilder sb, bool footer)
+        {
+            foreach (IGRControl c in controls.Where(x => x.Visible && x.InFooter == footer && x.AsStaticBox.Text != ""))
             {
                 string t = c.AsStaticBox.Text;
                 foreach (IGRParameter p in Parameters.list) t = t.Replace("[#" + p.Name + "#]", Convert.ToString(p.Value));
                 sb.AppendLine(t);
             }
-            List<IGRColumn> cols = DetailGrid.Columns.Where(x => x.Visible).ToList();
-            sb.AppendLine(string.Join("\t", cols.Select(x => x.Title)));
-            for (int r = 0; r < DetailGrid.Recordset.RecordCount; r++)
-                sb.AppendLine(string.Join("\t", cols.Select(x => Convert.ToString(DetailGrid.Recordset.GetValue(r, x.DataField)))));
-            return sb.ToString();
         }
 
         /// <summary>Prints: the generated report is appended as text to PrintFile, headed by the printer name.</summary>
