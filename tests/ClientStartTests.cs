@@ -75,8 +75,6 @@ namespace Tests
             // The server's trial ends once there are more than 200 consumption slips.
             string values = string.Join(",", Enumerable.Range(0, 201).Select(i =>
                 "(" + (900000000 + i) + ",0," + server.ShopID + ",'T" + i + "','2026-01-01','2026-01-01',0,0,0,0,0,0)"));
-            // Pooled sessions of earlier reads can still hold MariaDB read locks in the SQL Server stand-in.
-            System.Data.SqlClient.SqlConnection.ClearAllPools();
             Parameters.数据处理层.DBConnect.ExcuteSql("INSERT INTO rec_消费单 (消费单ID,会员ID,门店ID,票号,日期,时间,消费总金额,收款额,优惠额,欠款额,是否按次消费,是否审核) VALUES " + values);
             try
             {
