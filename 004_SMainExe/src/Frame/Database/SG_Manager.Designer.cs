@@ -902,7 +902,7 @@ namespace Frame.Database
             // 
             this.打开窗口ToolStripMenuItem.Name = "打开窗口ToolStripMenuItem";
             this.打开窗口ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
-            this.打开窗口ToolStripMenuItem.Text = "停止服务";
+            this.打开窗口ToolStripMenuItem.Text = "打开窗口";
             this.打开窗口ToolStripMenuItem.Click += new System.EventHandler(this.打开窗口ToolStripMenuItem_Click);
             // 
             // 退出程序ToolStripMenuItem
