@@ -92,7 +92,8 @@ namespace Parameters.数据处理层
         /// </summary>
         private static string getLogFile(RemoteEndpointMessageProperty endpoint)
         {
-            var ipv4 = Common.IPToNumber(endpoint.Address);
+            // Mono's net.tcp gives no RemoteEndpointMessageProperty; the number then falls back to 127.0.0.1.
+            var ipv4 = Common.IPToNumber(endpoint == null ? null : endpoint.Address);
             var fileName = ipv4.ToString();
 
             string logFile = fileName + "." + DateTime.Now.Year + "." + DateTime.Now.Month + ".log";
