@@ -24,6 +24,8 @@ namespace Tests
         public ServerProgramTests(ServerFixture fixture)
         {
             this.fixture = fixture;
+            // MyDatabase 的连接会加入 Mono WCF 在打开客户端通道的线程上留下的环境事务
+            System.Transactions.Transaction.Current = null;
         }
 
         static ConnectMsg Master()

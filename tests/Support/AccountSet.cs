@@ -52,6 +52,10 @@ namespace Tests
             sqsb.UserID = "sa";
             sqsb.Password = "";
             sqsb.ConnectTimeout = 30;
+            // Client and service share this process's thread pool, and Mono's WCF leaves an open
+            // ambient transaction on each thread that opens a client channel; a service call later
+            // run on such a thread must not enlist its connection in it.
+            sqsb.Enlist = false;
             return sqsb.ConnectionString;
         }
 
