@@ -1,5 +1,4 @@
 using System;
-using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using _Config;
@@ -27,13 +26,8 @@ namespace Tests
             global_Set.xmlFileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
             try
             {
-                // 权限编辑器(Frm_RightManage)的保存：管理员得到全部菜单和按钮权限
-                var 菜单权限 = Parameters.biz_Right._取得所有权限项().objs.Where(r => r.权限类别 == "菜单" || r.权限类别 == "按钮").Select(r => r.权限ID).ToList();
-                int 删除数量;
-                using (var client = WcfConnect.GetBizRole())
-                {
-                    client.Role_保存用户菜单权限列表(out 删除数量, new ObservableCollection<int>(菜单权限), (int)server.OperatorID, Parameters.biz_Right._取得菜单管理员权限().权限ID);
-                }
+                // 新帐套的管理员拥有权限文件中的全部权限
+                var 全部权限 = Parameters.biz_Right._取得所有权限项().objs.Select(r => r.权限ID).ToList();
 
                 global_Set.s_NowShopID = server.ShopID;
                 WcfConnect.OperatorID = WcfConnect.ShopID = WcfConnect.CompanyID = 0;
@@ -52,7 +46,9 @@ namespace Tests
                 Assert.Equal(server.OperatorID.ToString(), global_Set.sNowOperatorID);
                 Assert.Equal("管理员", global_Set.sNowOperatorName);
                 Assert.Equal("管理员", global_Set.LastOperatorName);
-                Assert.Equal(菜单权限.OrderBy(i => i), Parameters.biz_Right.os_NowOperatorRights.objs.Select(r => r.权限ID).OrderBy(i => i));
+                Assert.Equal(全部权限.OrderBy(i => i), Parameters.biz_Right.os_NowOperatorRights.objs.Select(r => r.权限ID).OrderBy(i => i));
+                Assert.True(Parameters.biz_Right.os_NowOperatorRights.HaveRight("菜单", "操作员权限管理"));
+                Assert.True(Parameters.biz_Right._当前操作员是否具有权限(Parameters.Enum_权限.跨门店管理权));
             }
             finally
             {
