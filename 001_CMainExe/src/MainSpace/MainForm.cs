@@ -47,15 +47,14 @@ namespace MainSpace
             var rights = Parameters.biz_Right.os_NowOperatorRights.objs
                 .Where(r => r.是否显示按钮 == 1 && !string.IsNullOrEmpty(r.按钮分类)).ToList();
             List<string> list_分类 = rights.Select(r => r.按钮分类).Distinct().ToList();
-            for (int i = list_分类.Count - 1; i >= 0; i--)
+            for (int i = 0; i < list_分类.Count; i++)
             {
-                // Dock=Top 后加的在上，所以倒序加入
+                // 按顺序自上而下排列：panel_Nav.Controls 的顺序就是 firstBtnClick 和 PageUp/PageDown 的顺序
                 var lb = new DevComponents.DotNetBar.LabelX();
                 lb.Name = list_分类[i];
                 lb.Tag = list_分类[i];
                 lb.Text = list_分类[i];
-                lb.Dock = DockStyle.Top;
-                lb.Height = 40;
+                lb.SetBounds(0, i * 40, frm_AllButtons.panel_Nav.Width, 40);
                 lb.TextAlignment = System.Drawing.StringAlignment.Center;
                 lb.Font = new System.Drawing.Font("宋体", 12f);
                 lb.ForeColor = System.Drawing.Color.White;
