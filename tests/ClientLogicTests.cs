@@ -31,7 +31,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Issue 12: CommonBiz.check_会员_会员类型 against the running service.
+    /// Issue 12: CommonBiz.check_会员_会员类型 and Biz_当前会员.Refrush_当前会员 against the running service.
     /// </summary>
     [Collection("Server")]
     public class ClientMemberTests
@@ -68,6 +68,31 @@ namespace Tests
             Assert.Equal("会员类型对象为空", Common.CommonBiz.check_会员_会员类型(new Doc_会员 { 会员类型ID = -1 }));
             Assert.Equal("该会员的会员类型超出限制月数", Common.CommonBiz.check_会员_会员类型(new Doc_会员 { 会员类型ID = 限时类型ID, 登记日期 = DateTime.Today.AddMonths(-4) }));
             Assert.Equal("", Common.CommonBiz.check_会员_会员类型(new Doc_会员 { 会员类型ID = 限时类型ID, 登记日期 = DateTime.Today.AddMonths(-3) }));
+        }
+
+        [Fact]
+        public void 刷新当前会员从服务端读回并通知()
+        {
+            long 会员ID, 类型ID = Add_会员类型(null);
+            using (MainBusinessClient client = _Config.WcfConnect.GetMainBusiness())
+            {
+                会员ID = client.发卡(new Doc_会员 { 卡号 = "C" + tick, 会员名称 = "王五", 会员类型ID = 类型ID, 登记日期 = DateTime.Today }, 0, 0, null, null);
+            }
+            var 当前 = C_MainExe.WpfControl.Model.Biz_当前会员.GetInstance();
+            当前.当前会员 = new View_会员 { 会员 = new Doc_会员 { 会员ID = 会员ID, 会员名称 = "旧名" } };
+            int 通知次数 = 0;
+            Action 通知 = () => 通知次数++;
+            当前.Event_当前会员已改变事件 += 通知;
+            try
+            {
+                当前.Refrush_当前会员();
+            }
+            finally
+            {
+                当前.Event_当前会员已改变事件 -= 通知;
+            }
+            Assert.Equal(1, 通知次数);
+            Assert.Equal("王五", 当前.当前会员.会员.会员名称);
         }
     }
 }
