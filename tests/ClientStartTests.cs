@@ -60,6 +60,22 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void 功能面板_按菜单权限建分类和按钮()
+        {
+            Parameters.biz_Right.os_NowOperatorRights = Parameters.biz_Right._取得操作员权限列表(server.OperatorID.ToString());
+            var frm = new MainSpace.MainForm();
+            frm.init_功能面板();
+
+            var 应有 = Parameters.biz_Right.os_NowOperatorRights.objs.Where(r => r.是否显示按钮 == 1 && r.按钮分类 != "").ToList();
+            var 按钮 = frm.frm_AllButtons.panel_Main.Controls.OfType<MainSpace.Frame.MyButton>().ToList();
+            Assert.Equal(应有.Select(r => r.按钮分类 + "_" + r.权限ID).OrderBy(n => n), 按钮.Select(b => b.Name).OrderBy(n => n));
+            // 分类按权限顺序自上而下，第一个(主业务)就是打开时选中的
+            Assert.Equal(应有.Select(r => r.按钮分类).Distinct(), frm.frm_AllButtons.panel_Nav.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text));
+            Assert.Equal("主业务", frm.frm_AllButtons.panel_Nav.Controls[0].Text);
+            frm.Dispose();
+        }
+
         /// <summary>
         /// Program.is_正版测试 stops the start when the saved code is no registration code and the server reports 0 days.
         /// The method itself shows WPF message boxes (PresentationFramework, not in Mono), so its two inputs are checked here.

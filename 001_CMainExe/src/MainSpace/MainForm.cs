@@ -105,6 +105,8 @@ namespace MainSpace
             {
                 Form frm = (Form)Activator.CreateInstance(t);
                 frm.Text = right.菜单标题;
+                // 权限编辑器从面板打开时没有选中的权限项，只能新增顶层菜单权限
+                if (frm is RightManage.Frm_RightManage) ((RightManage.Frm_RightManage)frm).str_Operate = "Add";
                 if (right.是否模式窗口 == 1)
                 {
                     frm.ShowDialog(this);
