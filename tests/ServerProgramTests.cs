@@ -24,8 +24,6 @@ namespace Tests
         public ServerProgramTests(ServerFixture fixture)
         {
             this.fixture = fixture;
-            // MyDatabase 的连接会加入 Mono WCF 在打开客户端通道的线程上留下的环境事务
-            System.Transactions.Transaction.Current = null;
         }
 
         static ConnectMsg Master()
@@ -127,6 +125,21 @@ namespace Tests
                 _Config.WcfConnect.ServerIP = oldIp;
                 _Config.WcfConnect.ServerPort = oldPort;
             }
+        }
+
+        /// <summary>
+        /// 客户端设置里的 客户端连接 之后，同一(界面)线程上 启动服务 的检查：连接数据库、软件标识。
+        /// Mono 的 WCF 客户端在线程上留下环境事务，两个不同的连接串不可加入它。
+        /// </summary>
+        [Fact]
+        public void 客户端连接之后_同一线程上启动服务的检查通过()
+        {
+            Assert.Equal("", _Config.WcfConnect.test_客户端测试连接("127.0.0.1", fixture.Port));
+
+            S_global_Set.db_数据库名 = new System.Data.SqlClient.SqlConnectionStringBuilder(fixture.ConnectionString).InitialCatalog;
+            Assert.Equal("", MyDatabase.do_数据库连接(ConnectMsg.ConMsg_From_Globle_Set));
+            Parameters.数据处理层.DBConnect.ConnectString = S_global_Set.return_数据库连接字符串();
+            Assert.True(new Parameters.业务逻辑层._99系统.Biz_系统().IsOk_软件标识());
         }
 
         [Fact]

@@ -238,6 +238,7 @@ namespace Parameters
             }
             sqsb.InitialCatalog = db_数据库名;          
             sqsb.ConnectTimeout = 30;
+            sqsb.Enlist = false;//不加入环境事务: Mono 的 WCF 客户端会在线程上留下一个,而程序只用显式事务
             return sqsb.ConnectionString;
            
         }

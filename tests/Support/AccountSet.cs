@@ -1,7 +1,5 @@
 using System;
-using System.Data.SqlClient;
 using System.IO;
-using System.Transactions;
 
 namespace Tests
 {
@@ -29,14 +27,10 @@ namespace Tests
             File.Copy(Path.Combine(TemplateFolder(), "RenvoTia.MDF"), sPathMdf, true);
             File.Copy(Path.Combine(TemplateFolder(), "RenvoTia_log.LDF"), sPathLog, true);
 
-            // outside any ambient transaction (Mono's WCF leaves one on the thread after a call)
-            using (new TransactionScope(TransactionScopeOption.Suppress))
+            S_MainExe.ConnectMsg Conmsg = new S_MainExe.ConnectMsg { DataSource = DataSource, iInitialCatlog = "master", UserID = "sa", Password = "", ConnectTimeout = 30 };
+            if (!S_MainExe.MyDatabase.do_附加数据库(Conmsg, sNewDataBase, sPathMdf, sPathLog))
             {
-                S_MainExe.ConnectMsg Conmsg = new S_MainExe.ConnectMsg { DataSource = DataSource, iInitialCatlog = "master", UserID = "sa", Password = "", ConnectTimeout = 30 };
-                if (!S_MainExe.MyDatabase.do_附加数据库(Conmsg, sNewDataBase, sPathMdf, sPathLog))
-                {
-                    throw new Exception("新建帐套出错: " + sNewDataBase);
-                }
+                throw new Exception("新建帐套出错: " + sNewDataBase);
             }
 
             string cs = ConnectString(sNewDataBase);
@@ -44,19 +38,15 @@ namespace Tests
             return cs;
         }
 
+        /// <summary>The server's settings pointed at the account set, and its own connection string (as SG_Manager sets it).</summary>
         static string ConnectString(string catalog)
         {
-            SqlConnectionStringBuilder sqsb = new SqlConnectionStringBuilder();
-            sqsb.DataSource = DataSource;
-            sqsb.InitialCatalog = catalog;
-            sqsb.UserID = "sa";
-            sqsb.Password = "";
-            sqsb.ConnectTimeout = 30;
-            // Client and service share this process's thread pool, and Mono's WCF leaves an open
-            // ambient transaction on each thread that opens a client channel; a service call later
-            // run on such a thread must not enlist its connection in it.
-            sqsb.Enlist = false;
-            return sqsb.ConnectionString;
+            Parameters.S_global_Set.db_数据库服务器IP = DataSource;
+            Parameters.S_global_Set.db_数据库端口 = "";
+            Parameters.S_global_Set.db_数据库用户名 = "sa";
+            Parameters.S_global_Set.db_数据库密码 = "";
+            Parameters.S_global_Set.db_数据库名 = catalog;
+            return Parameters.S_global_Set.return_数据库连接字符串();
         }
 
         /// <summary>The server's Documents folder in the source tree (004_SMainExe/Documents).</summary>

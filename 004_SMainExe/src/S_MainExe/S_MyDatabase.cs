@@ -32,6 +32,7 @@ namespace S_MainExe
                 str_Sql.DataSource = ConMsg.DataSource; //数据库地址
                 str_Sql.InitialCatalog = ConMsg.iInitialCatlog; //访问数据库名
                 str_Sql.ConnectTimeout = ConMsg.ConnectTimeout;//连接数据库查询语句超时时间
+                str_Sql.Enlist = false;//不加入环境事务: Mono 的 WCF 客户端会在线程上留下一个,而程序只用显式事务
 
                 //第2步 建立连接对象SqlConnection 连接数据库
                 SqlConnection conn = new SqlConnection(str_Sql.ConnectionString);
@@ -181,6 +182,7 @@ RESTORE DATABASE [DBName] FROM DISK='[FullBackFileName]'";
                 strBuild.DataSource = ConMsg.DataSource; //数据库地址
                 strBuild.InitialCatalog = ConMsg.iInitialCatlog; //访问数据库名
                 strBuild.ConnectTimeout = ConMsg.ConnectTimeout;//连接数据库查询语句超时时间
+                strBuild.Enlist = false;//不加入环境事务: Mono 的 WCF 客户端会在线程上留下一个,而程序只用显式事务
 
                 var conn = new SqlConnection(strBuild.ConnectionString);
                 var cmd = new SqlCommand(sql, conn);
@@ -206,6 +208,7 @@ RESTORE DATABASE [DBName] FROM DISK='[FullBackFileName]'";
                 strBuild.DataSource = ConMsg.DataSource; //数据库地址
                 strBuild.InitialCatalog = ConMsg.iInitialCatlog; //访问数据库名
                 strBuild.ConnectTimeout = ConMsg.ConnectTimeout;//连接数据库查询语句超时时间
+                strBuild.Enlist = false;//不加入环境事务: Mono 的 WCF 客户端会在线程上留下一个,而程序只用显式事务
 
                 SqlConnection conn = new SqlConnection(strBuild.ConnectionString);
                 SqlDataAdapter adpt = new SqlDataAdapter(sql, conn);
