@@ -123,6 +123,25 @@ namespace Tests
             Assert.Equal(工本费记录数 + 1, Db(db => db.Rec_付款记录.Count(f => f.来源 == "工本费")));
         }
 
+        /// <summary>发卡 screen: the referrer comes only as the 推荐会员ID argument.</summary>
+        [Fact]
+        public void 发卡时推荐人得推荐奖励积分()
+        {
+            long 会员类型ID;
+            using (BizDocClient client = _Config.WcfConnect.GetBizDoc())
+            {
+                会员类型ID = client.Add_会员类型(new Doc_会员类型 { 类型名称 = "推荐奖励" + BusinessData.Unique(), 公司ID = server.CompanyID, 门店ID = server.ShopID, 是否积分卡 = true, 推荐奖励积分数 = 5 });
+            }
+            long 推荐人ID = 发卡(会员类型ID);
+            long 会员ID;
+            using (MainBusinessClient client = 主业务())
+            {
+                会员ID = client.发卡(new Doc_会员 { 卡号 = "C" + BusinessData.Unique(), 会员名称 = "被推荐", 会员类型ID = 会员类型ID, 登记日期 = DateTime.Today }, 0, 推荐人ID, null, null);
+            }
+            Assert.Equal(5m, 会员(推荐人ID).积分);
+            Assert.Equal(推荐人ID, 会员(会员ID).推荐会员ID);
+        }
+
         [Fact]
         public void 充值收款()
         {
@@ -281,6 +300,30 @@ namespace Tests
             var 作废 = Db(db => db.Rec_作废记录.Where(z => z.顾客ID == 会员ID).ToList());
             Assert.Equal(new[] { "充值", "充次", "消费" }.OrderBy(s => s), 作废.Select(z => z.单据类型).OrderBy(s => s));
             Assert.Equal(作废记录数 + 3, Db(db => db.Rec_作废记录.Count()));
+        }
+
+        /// <summary>Voiding gives back the points the sale earned, and refunds the money received (not less the debt).</summary>
+        [Fact]
+        public void 作废消费单退回所得积分_退款为实收金额()
+        {
+            long 会员ID = 发卡(普通会员卡);
+            long 欠款类型ID;
+            using (BizDocClient client = _Config.WcfConnect.GetBizDoc())
+            {
+                欠款类型ID = client.Add_会员类型(new Doc_会员类型 { 类型名称 = "可欠款" + BusinessData.Unique(), 公司ID = server.CompanyID, 门店ID = server.ShopID, 是否储值卡 = true, 最大欠账金额 = 100 });
+            }
+            long 欠款会员ID = 发卡(欠款类型ID);
+            long 欠款单ID = 草稿(欠款会员ID, BusinessData.服务项(60).服务项ID, 60, 40, 20);
+            收款(欠款单ID, "现金", 40);
+            using (MainBusinessClient client = 主业务())
+            {
+                long 消费单ID = client.Pay_快速消费收款(会员ID, 付("现金", 55));
+                Assert.Equal(5.5m, 会员(会员ID).积分);
+                Assert.Equal(55m, client.作废消费单(消费单ID, "录错"));
+                Assert.Equal(0m, 会员(会员ID).积分);
+
+                Assert.Equal(40m, client.作废消费单(欠款单ID, "录错"));
+            }
         }
 
         [Fact]

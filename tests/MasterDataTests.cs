@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.ServiceModel;
 using C_MainExe.WcfService;
 using Xunit;
 using static Tests.BusinessData;
@@ -216,6 +217,43 @@ namespace Tests
                 Assert.Equal(new[] { 月初, 月中 }, list.Select(v => v.rec_收支记录.收支记录ID));
                 Assert.All(list, v => Assert.Equal(收支项ID, v.doc_收支项.收支项ID));
                 Assert.All(list, v => Assert.Equal(server.ShopID, v.doc_门店.门店ID));
+            }
+        }
+
+        /// <summary>The company's last shop that is not stopped cannot be deleted (another company's and stopped shops do not count).</summary>
+        [Fact]
+        public void 公司最后一个门店不能删除()
+        {
+            const long 公司ID = 900000; // a second company of this account set
+            try
+            {
+                _Config.WcfConnect.CompanyID = 公司ID;
+                using (BizDocClient client = _Config.WcfConnect.GetBizDoc())
+                {
+                    long 甲 = client.Add_门店(new Doc_门店 { 公司ID = 公司ID, 门店名称 = "分店甲" });
+                    long 乙 = client.Add_门店(new Doc_门店 { 公司ID = 公司ID, 门店名称 = "分店乙" });
+                    client.Delete_分店(甲);
+                    var e = Assert.ThrowsAny<FaultException>(() => client.Delete_分店(乙));
+                    Assert.Contains("不能删除最后一个门店", e.Message);
+                    Assert.Equal(乙, client.Query_分店_By公司ID(公司ID).Single().门店ID);
+                }
+            }
+            finally
+            {
+                _Config.WcfConnect.CompanyID = server.CompanyID;
+            }
+        }
+
+        [Fact]
+        public void 同级服务分类不能重名_顶级也是()
+        {
+            string 名称 = "顶级" + Unique();
+            using (BizDocClient client = _Config.WcfConnect.GetBizDoc())
+            {
+                Func<long> add = () => client.Add_服务分类(new Doc_服务类型 { 服务类型名称 = 名称, 公司ID = server.CompanyID, 门店ID = server.ShopID, 是否停用 = false });
+                add();
+                var e = Assert.ThrowsAny<FaultException>(() => add());
+                Assert.Contains("名称不能重复", e.Message);
             }
         }
 

@@ -60,7 +60,8 @@ namespace Parameters.业务逻辑层._90资料
             RenvoTia db = DBConnect.GetDbContext();
             try
             {
-                if (db.Doc_门店.Count<Doc_门店>() <= 1)
+                WcfContext context = new WcfContext();
+                if (db.Doc_门店.Count<Doc_门店>(b => (b.公司ID == context.CompanyID) && (b.是否停用 == false)) <= 1)
                 {
                     throw new Exception("不能删除最后一个门店!");
                 }

@@ -30,7 +30,7 @@ namespace Parameters.业务逻辑层._90资料
         private bool _检查服务分类名称是否重名(RenvoTia db, Doc_服务类型 doc_服务类型)
         {
             var doc_服务类型_r = db.Doc_服务类型.FirstOrDefault(s =>
-                                                   s.上级ID == doc_服务类型.上级ID &&
+                                                   object.Equals(s.上级ID, doc_服务类型.上级ID) &&
                                                    s.服务类型名称.Trim().ToLower() == doc_服务类型.服务类型名称.Trim().ToLower() &&
                                                    s.服务类型ID != doc_服务类型.服务类型ID &&
                                                    (s.是否停用 == false || s.是否停用 == null));

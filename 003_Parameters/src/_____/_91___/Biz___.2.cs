@@ -101,11 +101,7 @@ namespace Parameters.业务逻辑层._91主业务
                     }
 
                     // 5、删除会员积分账户
-                    String str_积分折现 = Enum_付款方式.积分折现.ToString();
-                    if (list_付款记录.FirstOrDefault(r => r.付款方式 == str_积分折现) != null)
-                    {
-                        new Biz_积分模块().do_删除消费单相关记录(renvoTia, o_消费会员, long_消费单ID);
-                    }
+                    new Biz_积分模块().do_删除消费单相关记录(renvoTia, o_消费会员, long_消费单ID);
                 }
 
                 // 6、删除会员次数账户
@@ -118,7 +114,7 @@ namespace Parameters.业务逻辑层._91主业务
                 }
 
                 // 7、插入作废记录
-                decimal dec_退款 = o_消费单.收款额 - o_消费单.欠款额;
+                decimal dec_退款 = o_消费单.收款额;
                 do_插入作废记录(renvoTia, o_操作员, Enum_作废单据类型.消费, o_消费单.会员ID, long_消费单ID, dec_退款, str_作废原因);
 
                 renvoTia.SubmitChanges();

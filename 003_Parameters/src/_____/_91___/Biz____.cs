@@ -49,6 +49,7 @@ namespace Parameters.业务逻辑层._91主业务
 
                     会员.公司ID = context.CompanyID;
                     会员.登记门店ID = context.ShopID;
+                    if (long_推荐会员ID > 0) 会员.推荐会员ID = long_推荐会员ID;
 
                     Rec_开卡记录 rec_开卡记录 = biz_会员模块.do_开卡(context2, context, sys_Operator, 会员, long_推荐会员ID, long_提成员工ID, deci_工本费);
                     if ((会员.推荐会员ID.HasValue) && (会员.推荐会员ID.Value > 0))
