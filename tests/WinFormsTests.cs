@@ -178,6 +178,71 @@ namespace Tests
         }
     }
 
+    /// <summary>The main window's QQ link and the 导航 button of the function windows, under Xvfb.</summary>
+    [Collection("Server")]
+    public class MainWindowTests
+    {
+        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        /// <summary>The client as built ships no agent's QQ list, so the link asks the web service (stand-in: 10001,10002).</summary>
+        [Fact]
+        public void 在线客服_without_an_agent_list_takes_the_QQs_from_the_web_service()
+        {
+            string old = _Config.global_Set.AppStartPath;
+            _Config.global_Set.AppStartPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + "/";
+            try
+            {
+                var f = new MainSpace.Frm_AllButtons();
+                typeof(MainSpace.Frm_AllButtons).GetMethod("InitQQLink", Private).Invoke(f, null);
+                Assert.Equal(new[] { "10001", "10002" }, UI.Get<List<string>>(f, "lst_QQ"));
+                f.Dispose();
+            }
+            finally
+            {
+                _Config.global_Set.AppStartPath = old;
+            }
+        }
+
+        /// <summary>导航 plays the tour the builder lists for the window, whatever its name; a window without one does nothing.</summary>
+        [Fact]
+        public void 导航_plays_the_windows_own_tour_and_nothing_without_one()
+        {
+            string old = _Config.global_Set.AppStartPath;
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) + "/";
+            Directory.CreateDirectory(dir + "Documents");
+            File.WriteAllText(dir + "Documents/native.xml", "<moudles><moudle title=\"我的导航\" formTitle=\"标题\" type=\"Frame.FrmBaseFrame\"><steps>" +
+                "<step contrlName=\"btn_Close\" type=\"Frame.FrmBaseFrame\" formTitle=\"FrmBaseFrame\" contrlType=\"Button\"><description showTime=\"100\">关闭</description></step></steps></moudle></moudles>");
+            FieldInfo config = typeof(Frame.NativeConfig).GetField("_nativeConfig", BindingFlags.Static | BindingFlags.NonPublic);
+            FieldInfo title = typeof(Frame.Native).GetField("title", Private);
+            _Config.global_Set.AppStartPath = dir;
+            config.SetValue(null, null);
+            Frame.Native.getReInstance();
+            try
+            {
+                var 无导航 = new Frame.FrmBaseFrame();
+                UI.Get<Label>(无导航, "lb_Caption").Text = "无导航";
+                UI.Open(无导航, "无导航");
+                UI.Get<Button>(无导航, "btn_导航").PerformClick();
+                Assert.Null(title.GetValue(Frame.Native.getInstance()));
+
+                var f = new Frame.FrmBaseFrame();
+                UI.Open(f, "导航");
+                UI.Get<Button>(f, "btn_导航").PerformClick();
+                Assert.Equal("我的导航", title.GetValue(Frame.Native.getInstance()));
+                Frame.Native.getInstance().stop();
+                无导航.Dispose();
+                f.Dispose();
+            }
+            finally
+            {
+                _Config.global_Set.AppStartPath = old;
+                config.SetValue(null, null);
+                Frame.Native.getReInstance();
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+
     /// <summary>Opening dialogs and pressing their buttons as a user would, under Xvfb.</summary>
     static class UI
     {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Frame
@@ -19,7 +20,7 @@ namespace Frame
         }
 
         /// <summary>
-        /// 编辑导航时打开导航配置窗口，否则播放本窗口的导航
+        /// 编辑导航时打开导航配置窗口，否则播放本窗口的导航（导航配置窗口列出的第一个；没有导航时不做什么）
         /// </summary>
         private void btn_导航_Click(object sender, EventArgs e)
         {
@@ -28,7 +29,12 @@ namespace Frame
                 FrmD_NativeBuilder.getInstance(lb_Caption.Text, this.GetType().ToString(), this).Show();
                 return;
             }
-            Native.getInstance().start(NativeConfig.getKey(this), lb_Caption.Text, this);
+            string key = NativeConfig.getInstance().getkey(this.GetType().ToString(), lb_Caption.Text);
+            List<string> list_导航 = NativeConfig.getInstance().getMenutItems(key);
+            if (list_导航.Count > 0)
+            {
+                Native.getInstance().start(key, list_导航[0], this);
+            }
         }
 
         /// <summary>

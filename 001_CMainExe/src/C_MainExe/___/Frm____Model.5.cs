@@ -426,7 +426,7 @@ namespace C_MainExe.主业务
                 {
                     // The draft must be saved first, because the payments need its ID as 来源记录ID
                     // before payment.
-                    int_消费单ID = client.Save_消费单草稿(v_save);
+                    int_消费单ID = _当前消费单ID = client.Save_消费单草稿(v_save);
                     foreach (var v in list_付款记录)
                     {
                         v.来源记录ID = int_消费单ID;
@@ -472,10 +472,11 @@ namespace C_MainExe.主业务
                 MessageBox.Show(ex.Message);
                 return;
             }
-            // After holding, the screen is cleared for the next customer. No blank row is added
-            // here.
+            // After holding, the screen is cleared and a new blank bill starts for the next customer.
             _当前消费单ID = 0;
             _清空消费明细();
+            Cmd_添加消费明细();
+            Cmd_重新计算价格();
         }
         public void Cmd_选中调单(View_调单简 view_调单简)
         {
