@@ -245,7 +245,8 @@ namespace C_MainExe
 
             #region 保存
             // These fields are written into the caller's object before the service call, so it
-            // holds the edited values even when saving fails.
+            // holds the edited values even when saving fails, except that a failed add clears
+            // 促销名称 again.
             _set_促销设置.促销名称 = txt_促销名称.Text;
             _set_促销设置.促销时段 = str_促销时段;
             _set_促销设置.充值或消费 = cb_充值or消费.SelectedItem.ToString();
@@ -281,6 +282,8 @@ namespace C_MainExe
                 // Keep the dialog open so the user can retry. The OK button's own DialogResult is
                 // None.
                 this.DialogResult = DialogResult.None;
+                if (模式 == "添加")
+                    _set_促销设置.促销名称 = null;
                 MessageBox.Show(ex.Message);
 
             }
