@@ -109,6 +109,10 @@ namespace C_MainExe
             {
                 foreach (string str_手机号 in dic_结果.Keys)
                 {
+                    if (_failedPhoneReport.ContainsKey(str_手机号))
+                    {
+                        continue;
+                    }
                     _failedPhoneReport.Add(str_手机号, dic_结果[str_手机号]);
 
                     this.showErrorMessage(str_手机号, dic_结果[str_手机号]);
