@@ -16,11 +16,12 @@ namespace C_MainExe
             //置主机名称和前2个文本框位置重合
             txt_主机名称_客户端.Location = txt_输入账号_客户端.Location;
             lb_本地配置文件全路径.Text = "配置文件:" + global_Set.AppStartPath + "Documents\\" + "Local_set.xml";
-            Initialize_参数显示();
         }
         //窗口显示完成
         private void SG_Manage_Shown(object sender, EventArgs e)
-        { }
+        {
+            Initialize_参数显示();
+        }
         //显示配置
         private void Initialize_参数显示()
         {
