@@ -86,7 +86,7 @@ namespace C_MainExe.WcfService {
                 }
                 value = value.Trim().TrimEnd('0');
                 decimal val = decimal.Parse(value);
-                for (int i = 0; i < value.Length; i++) {
+                for (int i = 0; i < (value.IndexOf('.') < 0 ? value.Length : value.IndexOf('.')); i++) {
                     val = val / (decimal)10.0;
                 }
                 if (val == 0) {
