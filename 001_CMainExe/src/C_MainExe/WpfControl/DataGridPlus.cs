@@ -26,9 +26,16 @@ namespace C_MainExe.WpfControl
             {
                 var row = (DataGridRow) rowContainer;
 
-                // Assumes the row template holds a DataGridCellsPresenter; if none is found, the
-                // next line throws.
+                // Assumes the row template holds a DataGridCellsPresenter; the template is applied
+                // if needed, and null is returned when none is found.
                 var presenter = GetVisualChild<DataGridCellsPresenter>(row);
+                if (presenter == null)
+                {
+                    row.ApplyTemplate();
+                    presenter = GetVisualChild<DataGridCellsPresenter>(row);
+                }
+                if (presenter == null)
+                    return null;
 
                 var cell = (DataGridCell) presenter.ItemContainerGenerator.ContainerFromIndex(columnIndex);
                 if (cell == null)
@@ -58,6 +65,13 @@ namespace C_MainExe.WpfControl
                 var row = (DataGridRow) rowContainer;
 
                 var presenter = GetVisualChild<DataGridCellsPresenter>(row);
+                if (presenter == null)
+                {
+                    row.ApplyTemplate();
+                    presenter = GetVisualChild<DataGridCellsPresenter>(row);
+                }
+                if (presenter == null)
+                    return;
 
                 var cell = (DataGridCell) presenter.ItemContainerGenerator.ContainerFromIndex(columnIndex);
                 if (cell == null)
@@ -104,9 +118,13 @@ namespace C_MainExe.WpfControl
             int index = getColumnsIndex(dataGrid, str_columnHeader);
             if (index != -1)
             {
-                // A row index of -1 when there is no current item, or a null cell, is not handled
-                // here and will throw.
-                DataGridCell _cell = dataGrid.GetCell(getCurrentRow_Index(dataGrid), index);
+                // A row index of -1 when there is no current item, or a null cell, reports failure.
+                int rowIndex = getCurrentRow_Index(dataGrid);
+                if (rowIndex == -1)
+                    return false;
+                DataGridCell _cell = dataGrid.GetCell(rowIndex, index);
+                if (_cell == null)
+                    return false;
                 _cell.IsSelected = true;
                 _cell.Focus();
                 dataGrid.BeginEdit();
@@ -183,9 +201,8 @@ namespace C_MainExe.WpfControl
         /// </summary>
         public static DataGridCell getCurrentDataGridCell(this DataGrid dataGrid)
         {
-            // CurrentCell is a struct, so this null check never matches; an unset cell gives a
-            // null column and an index of -1.
-            if (dataGrid.CurrentCell == null)
+            // CurrentCell is a struct; an unset cell is not valid and has a null column.
+            if (!dataGrid.CurrentCell.IsValid)
                 return null;
             return dataGrid.GetCell(dataGrid.getCurrentRow_Index(), dataGrid.Columns.IndexOf(dataGrid.CurrentCell.Column));
         }
