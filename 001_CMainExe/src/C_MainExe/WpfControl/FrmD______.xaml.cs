@@ -62,12 +62,13 @@ namespace C_MainExe.WpfControl
             tb_查询.Focus();
 
             treeView_服务分类.Focus();
+            treeView_服务分类.UpdateLayout();
             if (treeView_服务分类.Items.Count > 0)
             {
                 TreeViewItem _root = treeView_服务分类.ItemContainerGenerator.ContainerFromItem(treeView_服务分类.Items[0]) 
                     as TreeViewItem;
                 // Only Items[0] gets its container read, so the tree's first top-level node is
-                // taken as the root here. It is generated because Focus() on the tree above runs
+                // taken as the root here. It is generated because UpdateLayout() on the tree above runs
                 // first. With no container, _root is null and .Items throws.
                 if (_root.Items.Count > 0)
                 {
