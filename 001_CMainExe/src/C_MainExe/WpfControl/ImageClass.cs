@@ -30,9 +30,10 @@ namespace C_MainExe.WpfControl
         {
             if (image == null) return null;
             MemoryStream ms = new MemoryStream();
-            // Saves in the image's original format; an image created in memory may have a
-            // RawFormat that cannot be encoded and then fails here.
-            image.Save(ms, image.RawFormat);
+            // Saves in the image's original format; an image created in memory has a
+            // RawFormat that cannot be encoded, so it is saved as PNG instead.
+            System.Drawing.Imaging.ImageFormat format = image.RawFormat.Guid == System.Drawing.Imaging.ImageFormat.MemoryBmp.Guid ? System.Drawing.Imaging.ImageFormat.Png : image.RawFormat;
+            image.Save(ms, format);
             return ms.ToArray();
         }
 
@@ -110,10 +111,10 @@ namespace C_MainExe.WpfControl
 				// Rewinds because decoding has already advanced the stream; a non-seekable stream
 				// would throw here.
 				stream.Position=0;
-				BinaryReader br = new BinaryReader(stream);
+				BinaryReader br = new BinaryReader(stream, System.Text.Encoding.UTF8, true);
 				byte[] buffer = br.ReadBytes((int)stream.Length);
-				// Closing the reader also closes the image's StreamSource, so a second call on the
-				// same BitmapImage fails.
+				// Closing the reader leaves the image's StreamSource open, so the same BitmapImage
+				// can be read again.
 				br.Close();
 				return buffer;
 			}
