@@ -125,7 +125,7 @@ public class MyCombox : ComboBox {
         #region 性别
         // Plain strings are added to Items with no value path, so SelectedValue is the text
         // itself. Items is added to, not replaced.
-        if (MyComboxType==MyComboxType.性别) {
+        if (MyComboxType==MyComboxType.性别 && !this.Items.Contains("男")) {
             if (Is_显示全部) {
                 this.Items.Add("(全部)");
             }
