@@ -150,7 +150,7 @@ namespace C_MainExe.WpfControl.PrintDataGrid
                     {
                         valueStr = ((TextBlock)val).Text.Trim();
                     }
-                    else
+                    else if (val != null)
                     {
                         TextBlock tb = FindFirstVisualChild<TextBlock>(val);
                         if (tb != null)
