@@ -89,11 +89,15 @@ namespace C_MainExe.主业务
                     WcfConnect.ShopID, Enum_促销类型.充值, (this.当前会员 == null ? null : this.当前会员.会员)
             );
             }
-            // The first promotion is preselected. If the list is empty, the previous selection is
-            // left as it was.
+            // The first promotion is preselected. If the list is empty, the selection is
+            // cleared.
             if (List_本会员显示的促销设置.Count > 0)
             {
                 当前选中的促销设置 = List_本会员显示的促销设置[0];
+            }
+            else
+            {
+                当前选中的促销设置 = null;
             }
             #endregion
 
@@ -121,7 +125,7 @@ namespace C_MainExe.主业务
             string tips = Math.Round(送多少, 2).ToString();
             if (当前选中的促销设置.促销设置.送什么 == Enum_送什么.送储值.ToString())
             {
-                if (当前选中的促销设置.促销设置.是否金额自动翻倍)
+                if (当前选中的促销设置.促销设置.是否金额自动翻倍 && 当前选中的促销设置.促销设置.金额下限 > 0)
                 {
                   // Whole multiples of the minimum only. With a minimum of 100, a bonus of 20 and
                   // a top-up of 350, the cast gives 3 and the bonus shown is 60.
