@@ -129,11 +129,15 @@ namespace C_MainExe.主业务
                 List_本会员显示的促销设置 = CL.Query_促销设置_多条件(WcfConnect.ShopID, C_MainExe.WcfService.Enum_促销类型.充值, 当前会员 == null ? null : 当前会员.会员);
                 
             }
-            // The first promotion is selected by default; when the list is empty the previous
-            // selection is kept.
+            // The first promotion is selected by default; when the list is empty the selection is
+            // cleared.
             if (List_本会员显示的促销设置.Count > 0)
             {
                 当前选中的促销设置 = List_本会员显示的促销设置[0];
+            }
+            else
+            {
+                当前选中的促销设置 = null;
             }
             // Recalculate after the selection changes so the bonus text matches the newly selected
             // promotion.
@@ -165,13 +169,12 @@ namespace C_MainExe.主业务
 
             if (当前选中的促销设置.促销设置.送什么 == C_MainExe.WcfService.Enum_送什么.送储值.ToString())
             {
-                if (当前选中的促销设置.促销设置.是否金额自动翻倍)
+                if (当前选中的促销设置.促销设置.是否金额自动翻倍 && 当前选中的促销设置.促销设置.金额下限 > 0)
                 {
                     // The multiple is truncated toward zero, so only whole multiples of the lower
                     // limit count: with a limit of 100, a bonus of 20 and 250 entered, the factor
-                    // is 2 and 40 is shown. The lower-limit check above guarantees the divisor is
-                    // at least the entered amount's limit, and it is only reached when the amount
-                    // meets it.
+                    // is 2 and 40 is shown. The division is only reached when the lower limit is
+                    // positive and the amount meets it.
                     decimal 翻倍倍数 = (int)(充值金额 / 当前选中的促销设置.促销设置.金额下限);
                     decimal 自动翻倍的翻倍倍数和送多少的积 = 翻倍倍数 * 当前选中的促销设置.促销设置.送多少;
                     str_送多少 = 自动翻倍的翻倍倍数和送多少的积.ToString("0.##");
