@@ -210,6 +210,7 @@ namespace C_MainExe.主业务
 
         private void dgv_消费明细_PreviewKeyDown(object sender, KeyEventArgs e)
         {
+            if (this.dgv_消费明细.CurrentColumn == null) return;
 
 
             if (e.Key==Key.Return )
