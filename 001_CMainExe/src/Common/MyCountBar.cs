@@ -255,7 +255,7 @@ namespace Common
             // also the column to drop.
             panel_Main.ColumnStyles.RemoveAt(index);
             panel_Main.ColumnCount -= 1;
-            panel_Main.ColumnStyles[panel_Main.ColumnCount - 1].Width = 1 - GetSumWidth();
+            panel_Main.ColumnStyles[panel_Main.ColumnCount - 1].Width = Math.Max(0, 1 - GetSumWidth());
             #region 项位置调整
             // Segments after the removed one move left one column to close the gap.
             for (int i = index; i < _lst_Items.Count; i++)
@@ -264,7 +264,8 @@ namespace Common
             }
             #endregion
             // Selection falls back to the previous segment. When the first segment was removed, it
-            // falls back to the filler, but only if the filler is selectable.
+            // falls back to the filler if the filler is selectable, otherwise to the new first
+            // segment, or to nothing when no segments remain.
             if (index - 1 >= 0)
             {
                 _lst_Items[index - 1].BorderStyle = BorderStyle.FixedSingle;
@@ -282,6 +283,19 @@ namespace Common
                 lb_Remain.Refresh();
                 _lb_Cur = lb_Remain;
                 SelectedItemChangedImp(_lb_Cur);
+            }
+            else if (_lst_Items.Count > 0)
+            {
+                _lst_Items[0].BorderStyle = BorderStyle.FixedSingle;
+                _lst_Items[0].ForeColor = System.Drawing.Color.Red;
+                _lst_Items[0].Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+                _lst_Items[0].Refresh();
+                _lb_Cur = _lst_Items[0];
+                SelectedItemChangedImp(_lb_Cur);
+            }
+            else
+            {
+                _lb_Cur = null;
             }
             SetBtnsEnable();
 
