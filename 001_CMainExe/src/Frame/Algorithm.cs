@@ -246,10 +246,8 @@ namespace Frame
                 System.Management.ManagementObjectSearcher mos = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM " + ClassName);
                 foreach (System.Management.ManagementObject mo in mos.Get())
                 {
-                    // Only the first instance is read. A null property throws
-                    // NullReferenceException, which this catch does not handle, so it reaches the
-                    // caller.
-                    return mo.GetPropertyValue(ItemName).ToString().Trim();
+                    // Only the first instance is read. A null property gives an empty string.
+                    return Convert.ToString(mo.GetPropertyValue(ItemName)).Trim();
                 }
                 return "";
             }
