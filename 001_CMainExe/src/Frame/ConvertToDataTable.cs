@@ -109,9 +109,9 @@ namespace Frame
                     if (dt.Columns[name] == null)
                     {
                         //加列
-                        if (pi.PropertyType.UnderlyingSystemType.ToString() == "System.Nullable`1[System.Int32]")
+                        if (Nullable.GetUnderlyingType(pi.PropertyType) != null)
                         {
-                            column = new DataColumn(name, typeof(Int32));
+                            column = new DataColumn(name, Nullable.GetUnderlyingType(pi.PropertyType));
                             dt.Columns.Add(column);
                         }
                         else
