@@ -154,8 +154,11 @@ namespace Frame
         /// <returns>现在的生日年龄</returns>
         public static int getAge(DateTime birthday)
         {
-            TimeSpan ts = DateTime.Now - birthday;
-            int age = ts.Days / 365;
+            int age = DateTime.Today.Year - birthday.Year;
+            if (birthday.Date > DateTime.Today.AddYears(-age))
+            {
+                age--;
+            }
             return age;
         }
 
