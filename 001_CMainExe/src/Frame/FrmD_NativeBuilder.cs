@@ -54,9 +54,8 @@ namespace Frame
         /// <returns></returns>
         public static FrmD_NativeBuilder getInstance(string formTitle, string type, Control formControl)
         {
-            // The type must be exactly FrmBaseFrame; a subclass does not get KeyPreview switched
-            // on.
-            if (formControl.GetType() == typeof(FrmBaseFrame))
+            // Any form deriving from FrmBaseFrame gets KeyPreview switched on.
+            if (formControl is FrmBaseFrame)
             {
                 FrmBaseFrame form = (FrmBaseFrame)formControl;
                 form.KeyPreview = true;                
