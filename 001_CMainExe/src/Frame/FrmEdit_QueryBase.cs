@@ -452,10 +452,10 @@ namespace Frame
 			foreach(Control c in panel_Edit.Controls)
 			{
 				// Types are matched by exact name, so these text and label types stay enabled and
-				// rely on ReadOnly alone. Every other direct child of panel_Edit is enabled only
-				// while editing.
+				// rely on ReadOnly alone. Every other direct child of panel_Edit except panel_Function
+				// is enabled only while editing.
 				if(c.GetType().Name!="TextBox" && c.GetType().Name!="MyTextBox" && c.GetType().Name!="MyDateBox" &&
-					c.GetType().Name!="TextNumBox"
+					c.GetType().Name!="TextNumBox" && c!=panel_Function
 					&& c.GetType().Name!="Label"
 					)
 				{
