@@ -517,7 +517,8 @@ namespace Frame
                 // markers must be present for Substring to succeed.
                 temp_start = sql.IndexOf(" ", sql.IndexOf("update")) + 1;
                 temp_end = sql.IndexOf(" set ", 0);
-                this.dgv_Time.Rows[index].Cells["表名称"].Value = sql.Substring(temp_start, temp_end - temp_start);
+                if (temp_end >= temp_start)
+                    this.dgv_Time.Rows[index].Cells["表名称"].Value = sql.Substring(temp_start, temp_end - temp_start);
             }
             if (sql_head.Contains("delete"))
             {
@@ -527,7 +528,8 @@ namespace Frame
                 // trailing space, for example "t_a ".
                 temp_start = sql.IndexOf(" ", sql.IndexOf("from")) + 1;
                 temp_end = sql.IndexOf("where");
-                this.dgv_Time.Rows[index].Cells["表名称"].Value = sql.Substring(temp_start, temp_end - temp_start);
+                if (temp_end >= temp_start)
+                    this.dgv_Time.Rows[index].Cells["表名称"].Value = sql.Substring(temp_start, temp_end - temp_start);
             }
             if (sql_head.Contains("insert"))
             {
