@@ -139,13 +139,13 @@ namespace Frame
         struct OVERLAPPED
         {
             /// <summary>
-            /// Int fields and int handles match the Win32 layout only in a 32-bit process.
+            /// Pointer-sized fields and handles follow the Win32 layout in 32-bit and 64-bit processes.
             /// </summary>
-            int Internal;
-            int InternalHigh;
+            IntPtr Internal;
+            IntPtr InternalHigh;
             int Offset;
             int OffSetHigh;
-            int hEvent;
+            IntPtr hEvent;
         }
     }
 }
