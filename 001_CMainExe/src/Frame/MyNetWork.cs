@@ -34,6 +34,7 @@ namespace Frame
                // that was served, not the URL that was asked for.
                HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
                string pathAndQueryStr = resp.ResponseUri.PathAndQuery;
+               resp.Close();
                // Either of these two image names counts as offline; any other final image counts
                // as online.
                if (pathAndQueryStr.EndsWith("3_stop.gif") || pathAndQueryStr.EndsWith("button_old_30.gif"))
@@ -119,6 +120,8 @@ namespace Frame
                System.Net.WebResponse webResponse = webRequest.GetResponse();
                System.IO.StreamReader sr = new System.IO.StreamReader(webResponse.GetResponseStream(), System.Text.Encoding.GetEncoding("gb2312"));
                string myIP = sr.ReadToEnd();
+               sr.Close();
+               webResponse.Close();
                // This regex result is overwritten below, so only the bracket extraction decides
                // the first value.
                string strRegex = @"(?<=您的IP是：)[^<]+";
