@@ -183,7 +183,10 @@ namespace Frame
                 return;
                 
             }
-            showtoFrame(nativeVoList[stepIndex]);
+            if (stepIndex < stepCount)
+            {
+                showtoFrame(nativeVoList[stepIndex]);
+            }
             if (stepIndex < stepCount)
             {
                 timer.Start();
