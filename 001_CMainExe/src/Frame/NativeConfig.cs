@@ -324,8 +324,8 @@ namespace Frame
             moudle.Attributes.Append(CreateAttribute(moudle, NativeConfig.title, title));
             moudle.Attributes.Append(CreateAttribute(moudle, "formTitle", formTitlte));
             moudle.Attributes.Append(CreateAttribute(moudle, "type", type));
-            // getMoudlesXmlNode returns null when the file had no moudles root or was never
-            // loaded, and AppendChild then throws.
+            // getMoudlesXmlNode returns null when the file has a root other than moudles, and
+            // AppendChild then throws.
             getMoudlesXmlNode().AppendChild(moudle);
             configXml.Save(configPath);
             loadConfig();
@@ -487,7 +487,12 @@ namespace Frame
 
         private XmlNode getMoudlesXmlNode()
         {
-            return configXml.SelectNodes("moudles")[0];
+            XmlNode moudles = configXml.SelectNodes("moudles")[0];
+            if (moudles == null && configXml.DocumentElement == null)
+            {
+                moudles = configXml.AppendChild(configXml.CreateElement("moudles"));
+            }
+            return moudles;
         }
 
         public XmlNode getXmlNode(string key, string title)
