@@ -32,7 +32,7 @@ namespace Frame
             }
             catch (Exception)
             {
-                return "";
+                throw;
             }
         }
 
