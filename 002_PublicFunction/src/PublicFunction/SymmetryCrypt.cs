@@ -151,7 +151,7 @@ namespace PublicFunction
             {
                 per = (char)(oldCode[i] + 3);
 
-                per2 = (char)((key[i] - 48) * 10 + (key[i + 1] - 48));
+                per2 = (char)((key[i % (key.Length - 1)] - 48) * 10 + (key[i % (key.Length - 1) + 1] - 48));
 
                 int per4 = 0;
                 per4 = per ^ per2;
@@ -181,7 +181,7 @@ namespace PublicFunction
                 per2 = int.Parse(oldCode.Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
 
 
-                per = (char)((key[i] - 48) * 10 + (key[i + 1] - 48));
+                per = (char)((key[i % (key.Length - 1)] - 48) * 10 + (key[i % (key.Length - 1) + 1] - 48));
 
                 per2 = ((per2) ^ per) - 3;
 
