@@ -317,7 +317,8 @@ namespace Frame
 
             // The lunar year, month and day are packed into a DateTime only as a container; this
             // is not the Gregorian date.
-            return new DateTime(year, month, day);
+            // A day the Gregorian month lacks (such as lunar day 30 of month 2) is capped at that month's last day.
+            return new DateTime(year, month, Math.Min(day, DateTime.DaysInMonth(year, month)));
         }
     }
 }
