@@ -173,12 +173,11 @@ namespace Parameters.公共函数
 
                     string name = pi.Name;
 
-                    // Columns are added, and values written, only for the first non-null item.
-                    // Later rows get a new row but no values, so their fields stay DBNull.
+                    // Columns are added for the first non-null item; values are written for every item.
                     if (dt.Columns[name] == null)
                     {
-                        // Only int? is unwrapped here. Any other Nullable property type is passed
-                        // straight to DataColumn, which throws.
+                        // Nullable property types are unwrapped to their underlying type, because
+                        // DataColumn cannot hold Nullable.
                         if (pi.PropertyType.UnderlyingSystemType.ToString() == "System.Nullable`1[System.Int32]")
                         {
                             column = new DataColumn(name, typeof(int));
@@ -195,11 +194,15 @@ namespace Parameters.公共函数
                         }
                         else
                         {
-                            column = new DataColumn(name, pi.PropertyType);
+                            column = new DataColumn(name, Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType);
                             dt.Columns.Add(column);
 
-                            row[name] = pi.GetValue(t, null);
+                            row[name] = pi.GetValue(t, null) ?? System.DBNull.Value;
                         }
+                    }
+                    else
+                    {
+                        row[name] = pi.GetValue(t, null) ?? System.DBNull.Value;
                     }
                 }
                 dt.Rows.Add(row);
