@@ -222,7 +222,8 @@ namespace Parameters.公共函数
             for (int i = 0; i < oldCode.Length; i++)
             {
                 mychar = (char)(oldCode[i] + (char)3);
-                char mySecurityKeyAccount = (char)(((int)mySecurityKey[i] - 48) * 10 + (int)mySecurityKey[i + 1] - 48);
+                int k = i % (mySecurityKey.Length - 1);
+                char mySecurityKeyAccount = (char)(((int)mySecurityKey[k] - 48) * 10 + (int)mySecurityKey[k + 1] - 48);
                 temp = (int)mychar ^ mySecurityKeyAccount;
                 string t = temp.ToString("X");
                 if (t.Length < 2)
@@ -245,7 +246,8 @@ namespace Parameters.公共函数
             for (int i = 0; i < oldCode.Length / 2; i++)
             {
                 temp = Int32.Parse(oldCode.Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
-                char mySecurityKeyAccount = (char)(((int)mySecurityKey[i] - 48) * 10 + (int)mySecurityKey[i + 1] - 48);
+                int k = i % (mySecurityKey.Length - 1);
+                char mySecurityKeyAccount = (char)(((int)mySecurityKey[k] - 48) * 10 + (int)mySecurityKey[k + 1] - 48);
                 temp = (temp ^ mySecurityKeyAccount) - 3;
                 mychar = (char)temp;
                 newCode += System.Convert.ToString(mychar);
