@@ -58,7 +58,8 @@ namespace Parameters.业务逻辑层._90资料
                 {
                     throw new Exception("在同级分类下，服务分类名称不能重复!");
                 }
-                var doc_服务类型_r = db.Doc_服务类型.FirstOrDefault(d => d.服务类型ID == doc_服务类型.服务类型ID);
+                WcfContext wcfContext = new WcfContext();
+                var doc_服务类型_r = db.Doc_服务类型.FirstOrDefault(d => d.服务类型ID == doc_服务类型.服务类型ID && d.公司ID == wcfContext.CompanyID);
                 if (doc_服务类型_r == null)
                 {
                     throw new Exception("此服务类型已经被别人删除!");
@@ -312,7 +313,7 @@ namespace Parameters.业务逻辑层._90资料
             var temp = from s in db.Doc_服务项
                        join t in db.Doc_服务类型 on s.服务类型ID equals t.服务类型ID
                        where (s.是否停用 == false || s.是否停用 == null)
-                       && (t.公司ID == context.CompanyID || t.门店ID == context.ShopID)
+                       && t.公司ID == context.CompanyID && (t.门店ID == context.ShopID || t.门店ID == 0)
                        select new { s, t };
             var temp2 = from s in temp
                         select new View_服务项
@@ -384,7 +385,9 @@ namespace Parameters.业务逻辑层._90资料
                     throw new Exception("相同服务分类下，服务项不能重名!");
                 }
 
-                var doc_服务项_r = db.Doc_服务项.FirstOrDefault(d => d.服务项ID == doc_服务项.服务项ID);
+                WcfContext wcfContext = new WcfContext();
+                var doc_服务项_r = db.Doc_服务项.FirstOrDefault(d => d.服务项ID == doc_服务项.服务项ID
+                                                             && db.Doc_服务类型.Any(t => t.服务类型ID == d.服务类型ID && t.公司ID == wcfContext.CompanyID));
                 if (doc_服务项_r == null)
                 {
                     throw new Exception("此服务项已被别人删除!");
