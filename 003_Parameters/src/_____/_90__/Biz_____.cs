@@ -35,7 +35,7 @@ namespace Parameters.业务逻辑层._90资料
                                          where s.促销ID == set_促销设置.促销ID && m.公司ID == context.CompanyID
                                          select s).FirstOrDefault();
                 // A rule that is missing or belongs to another company is silently left unchanged.
-                if (set_促销设置1 != null)
+                if (set_促销设置1 != null && c.Doc_门店.Any(m => m.门店ID == set_促销设置.门店ID && m.公司ID == context.CompanyID))
                 {
                     set_促销设置.CopyProperty(set_促销设置1);
                     c.SubmitChanges();
@@ -122,9 +122,8 @@ namespace Parameters.业务逻辑层._90资料
                 var query1 = query.Where(c => c.促销设置.促销时段.Substring(0, 2) == "每周" && c.促销设置.促销时段.Substring(2).Contains(int_星期几.ToString()) == true);
                 // Commas wrap both sides so day 1 matches "每月1,15" but not "每月11".
                 var query2 = query.Where(c => c.促销设置.促销时段.Substring(0, 2) == "每月" && ("," + c.促销设置.促销时段.Substring(2) + ",").Contains("," + int_每月几号.ToString() + ",") == true);
-                // With no member the birth date is DateTime.MinValue, January 1, so birthday rules
-                // then match only on January 1.
-                var query3 = query.Where(c => c.促销设置.促销时段 == "会员生日当天" && dt_会员生日.Month == DateTime.Now.Month && dt_会员生日.Day == DateTime.Now.Day);
+                // With no member, birthday rules never match.
+                var query3 = query.Where(c => c.促销设置.促销时段 == "会员生日当天" && doc_会员 != null && dt_会员生日.Month == DateTime.Now.Month && dt_会员生日.Day == DateTime.Now.Day);
 
                 // A rule matching several clauses is returned once.
                 query = query1.Union(query2).Union(query3);
