@@ -20,6 +20,7 @@ namespace Parameters.业务逻辑层._90资料
             using (RenvoTia db = DBConnect.GetDbContext())
             {
                 Set_员工提成设置 o_set_员工提成设置 = db.Set_员工提成设置.FirstOrDefault(b => b.员工ID == set_员工提成设置.员工ID);
+                bool 是否新增 = o_set_员工提成设置 == null;
                 if (o_set_员工提成设置 == null)
                 {
                     o_set_员工提成设置 = new Set_员工提成设置();
@@ -27,8 +28,13 @@ namespace Parameters.业务逻辑层._90资料
 
                 }
                 // All properties are copied onto the tracked entity, including the key. For a new
-                // row, the caller's 员工提成ID is what gets inserted.
+                // row, the caller's 员工提成ID is what gets inserted; an existing row keeps its own key.
+                long 原员工提成ID = o_set_员工提成设置.员工提成ID;
                 set_员工提成设置.CopyProperty<Set_员工提成设置>(o_set_员工提成设置);
+                if (!是否新增)
+                {
+                    o_set_员工提成设置.员工提成ID = 原员工提成ID;
+                }
                 db.SubmitChanges();
                 return o_set_员工提成设置.员工提成ID;
             }
