@@ -22,12 +22,13 @@ namespace Parameters.业务逻辑层._90资料
 
         public void Modi_积分兑现设置(Set_积分兑现设置 set_积分兑现设置)
         {
+            WcfContext context = new WcfContext();
             RenvoTia manage = DBConnect.GetDbContext();
             try
             {
                 Set_积分兑现设置 set_积分兑现设置2 = (
                     from b in manage.Set_积分兑现设置
-                    where b.积分兑现设置ID == set_积分兑现设置.积分兑现设置ID
+                    where (b.积分兑现设置ID == set_积分兑现设置.积分兑现设置ID) && (b.公司ID == context.CompanyID)
                     select b).FirstOrDefault<Set_积分兑现设置>();
                 if (set_积分兑现设置2 == null)
                 {
@@ -47,12 +48,13 @@ namespace Parameters.业务逻辑层._90资料
 
         public void Delete_积分兑现设置(long _积分兑现设置ID)
         {
+            WcfContext context = new WcfContext();
             RenvoTia manage = DBConnect.GetDbContext();
             try
             {
                 Set_积分兑现设置 set_积分兑现设置 = (
                     from b in manage.Set_积分兑现设置
-                    where b.积分兑现设置ID == _积分兑现设置ID
+                    where (b.积分兑现设置ID == _积分兑现设置ID) && (b.公司ID == context.CompanyID)
                     select b).FirstOrDefault<Set_积分兑现设置>();
                 if (set_积分兑现设置 != null)
                 {
@@ -71,12 +73,13 @@ namespace Parameters.业务逻辑层._90资料
 
         public Set_积分兑现设置 Query_积分兑现设置(long _积分兑现设置ID)
         {
+            WcfContext context = new WcfContext();
             RenvoTia manage = DBConnect.GetDbContext();
             try
             {
                 return (
                     from b in manage.Set_积分兑现设置
-                    where b.积分兑现设置ID == _积分兑现设置ID
+                    where (b.积分兑现设置ID == _积分兑现设置ID) && (b.公司ID == context.CompanyID)
                     select b).FirstOrDefault<Set_积分兑现设置>();
             }
             finally
