@@ -105,6 +105,7 @@ namespace Parameters.业务逻辑层._91主业务
             var li = db.Rec_充值记录.Where(r => r.消费单ID == long_消费单ID);
             foreach (var order in li)
             {
+                db.Rec_充值记录.DeleteOnSubmit(order);
                 do_变更会员储值_删除消费记录(db, order);
             }
         }
@@ -125,7 +126,7 @@ namespace Parameters.业务逻辑层._91主业务
             {
                 备注 = str_备注,
                 操作员 = str_操作员,
-                充值记录ID = newID++,
+                充值记录ID = System.Threading.Interlocked.Increment(ref newID) - 1,
                 充值金额 = deci_充值金额,
                 赠送金额 = deci_赠送金额,
                 充值类型 = enum_充值类型.ToString(),

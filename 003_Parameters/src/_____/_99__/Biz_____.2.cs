@@ -234,6 +234,10 @@ namespace Parameters.业务逻辑层._99系统
         /// <param name="_权限ID"></param>
         public void Role_删除权限项(int _权限ID)
         {
+            if (xmlDocument == null)
+            {
+                xmlDocument = ReadRight();
+            }
             XmlNode node = xmlDocument.DocumentElement.SelectSingleNode("descendant::Right[权限ID='"
                 + _权限ID + "']");
             if (node == null)
