@@ -545,7 +545,6 @@ namespace Parameters.业务逻辑层._91主业务
             if (long_员工ID < 1) { return null; }
 
             //2012-09-20 添加员工业绩考核部分
-            Int64 tick = DateTime.Now.Ticks;
 
 
             List<Rec_消费明细对应员工> o_List消费明细对应员工 = new List<Rec_消费明细对应员工>();
@@ -554,7 +553,7 @@ namespace Parameters.业务逻辑层._91主业务
                 if (long_员工ID > 0)
                 {
                     Rec_消费明细对应员工 n = new Rec_消费明细对应员工();
-                    n.AutoID = tick++;
+                    n.AutoID = _newID++;
                     n.是否指定 = false;
                     n.消费明细ID = s.消费明细ID;
                     n.员工ID = long_员工ID;
