@@ -202,9 +202,9 @@ namespace Parameters.业务逻辑层._91主业务
                 throw new Exception("查询会员资料失败");
             }
             o_会员.储值额 = o_会员.储值额 - deci_消耗储值;
-            // A null balance stays null after the subtraction and passes this check. When it
-            // throws, the tracked row already holds the reduced balance.
-            if (o_会员.储值额 < 0 && o_会员.储值额!=null)
+            // A null balance stays null after the subtraction and fails this check when a positive
+            // amount is spent. When it throws, the tracked row already holds the reduced balance.
+            if ((o_会员.储值额 < 0 && o_会员.储值额!=null) || (o_会员.储值额 == null && deci_消耗储值 > 0))
             {
                 throw new Exception("会员储值额不足");
             }
