@@ -213,7 +213,10 @@ namespace Parameters.业务逻辑层._92查询
                     {
                         // Columns are looked up by bank name, so 付款银行 must match a bank name from
                         // Doc_小资料 that was added as a column above.
-                        行[result.付款银行] = result.金额;
+                        if (result.付款银行 != null && table_零值表.Columns.Contains(result.付款银行))
+                        {
+                            行[result.付款银行] = result.金额;
+                        }
                     }
                 }
 
@@ -305,7 +308,10 @@ namespace Parameters.业务逻辑层._92查询
 
                     if (result.付款方式 == "银行")
                     {
-                        行[result.付款银行] = result.金额;
+                        if (result.付款银行 != null && table_零值表.Columns.Contains(result.付款银行))
+                        {
+                            行[result.付款银行] = result.金额;
+                        }
                     }
                 }
 
