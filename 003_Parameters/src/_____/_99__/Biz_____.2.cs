@@ -132,6 +132,10 @@ namespace Parameters.业务逻辑层._99系统
         /// <param name="_是否新增"></param>
         public void Role_添加和修改权限项(Dictionary<string, object> _功能项属性列表, bool _是否新增)
         {
+            if (xmlDocument == null)
+            {
+                xmlDocument = ReadRight();
+            }
             if (_是否新增)
             {
                 _功能项属性列表["权限ID"] = getMaxID() + 1;
@@ -192,7 +196,7 @@ namespace Parameters.业务逻辑层._99系统
         {
             if (xmlDocument == null)
             {
-                return;
+                xmlDocument = ReadRight();
             }
             foreach (Param_RightPosition _菜单权限坐标 in _菜单权限新坐标列表)
             {
