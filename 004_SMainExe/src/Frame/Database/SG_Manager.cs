@@ -102,6 +102,18 @@ namespace Frame.Database
                 rb_租用服务器.Focus();
                 rb_租用服务器.Checked = true;
             }
+            // Focus has no effect before the form is shown, so the boxes of the selected mode are
+            // shown here directly.
+            txt_主机名称_客户端.Visible = lb_客户端_输入主机名称.Visible = rb_使用主机名称.Checked;
+            txt_输入密码_客户端.Visible = txt_输入账号_客户端.Visible = btn_客户端_获取服务器外网IP.Visible = lb_客户端_输入密码.Visible = lb_客户端_输入账号.Visible = !rb_使用主机名称.Checked;
+            if (rb_使用新海账号.Checked)
+            {
+                lb_客户端_输入账号.Text = "新海账号";
+            }
+            if (rb_租用服务器.Checked)
+            {
+                lb_客户端_输入账号.Text = "卡号";
+            }
             txt_主机名称_客户端.Text = _Config.global_Set.ServerIP;
             txt_输入账号_客户端.Text = _Config.global_Set.str_新海账号;
             txt_输入密码_客户端.Text = _Config.global_Set.str_新海密码;
