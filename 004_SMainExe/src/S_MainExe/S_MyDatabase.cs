@@ -35,8 +35,10 @@ namespace S_MainExe
                 str_Sql.Enlist = false;//不加入环境事务: Mono 的 WCF 客户端会在线程上留下一个,而程序只用显式事务
 
                 //第2步 建立连接对象SqlConnection 连接数据库
-                SqlConnection conn = new SqlConnection(str_Sql.ConnectionString);
-                conn.Open();
+                using (SqlConnection conn = new SqlConnection(str_Sql.ConnectionString))
+                {
+                    conn.Open();
+                }
                 return "";
             }
             catch (Exception exp)
@@ -184,10 +186,12 @@ RESTORE DATABASE [DBName] FROM DISK='[FullBackFileName]'";
                 strBuild.ConnectTimeout = ConMsg.ConnectTimeout;//连接数据库查询语句超时时间
                 strBuild.Enlist = false;//不加入环境事务: Mono 的 WCF 客户端会在线程上留下一个,而程序只用显式事务
 
-                var conn = new SqlConnection(strBuild.ConnectionString);
-                var cmd = new SqlCommand(sql, conn);
-                cmd.Connection.Open();
-                cmd.ExecuteNonQuery();
+                using (var conn = new SqlConnection(strBuild.ConnectionString))
+                using (var cmd = new SqlCommand(sql, conn))
+                {
+                    cmd.Connection.Open();
+                    cmd.ExecuteNonQuery();
+                }
                 return "";
             }
             catch (Exception exp)
