@@ -209,11 +209,15 @@ namespace C_MainExe.主业务
             {
                 List_本会员显示的促销设置 = client_biz.Query_促销设置_多条件(WcfConnect.ShopID, Enum_促销类型.消费, 当前会员 == null ? null : 当前会员.会员);
             }
-            // Select the first promotion by default. If the list is empty, the previous selection
-            // is kept.
+            // Select the first promotion by default. If the list is empty, the selection is
+            // cleared.
             if (List_本会员显示的促销设置.Count > 0)
             {
                 当前选中的促销设置 = List_本会员显示的促销设置[0];
+            }
+            else
+            {
+                当前选中的促销设置 = null;
             }
             Cmd_重新计算价格();
 
