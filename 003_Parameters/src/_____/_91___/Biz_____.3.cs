@@ -23,7 +23,7 @@ namespace Parameters.业务逻辑层._91主业务
             //【送储值】如果是消费送储值的，跳出计算，消费30送100等等
             if (set_促销设置.送什么 == Enum_送什么.送储值.ToString())
             {
-                if (set_促销设置.是否金额自动翻倍 == false)
+                if (set_促销设置.是否金额自动翻倍 == false || set_促销设置.金额下限 <= 0)
                 {
                     return Math.Round(set_促销设置.送多少,2);
                 }
