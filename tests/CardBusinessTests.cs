@@ -156,6 +156,15 @@ namespace Tests
             Assert.Equal("充值", 充值.充值类型);
             Assert.Equal(50m, 充值.充值余额);
             Assert.Equal(50m, 付款记录("充值记录", 充值记录ID).Single().金额);
+
+            // a stored-value promotion that doubles, with a lower limit of 0, gives its fixed bonus
+            using (BizDocClient doc = _Config.WcfConnect.GetBizDoc())
+            using (MainBusinessClient client = 主业务())
+            {
+                long 促销ID = doc.Add_促销设置(new Set_促销设置 { 促销名称 = "翻倍" + BusinessData.Unique(), 促销时段 = "每周1", 充值或消费 = "充值", 是否金额自动翻倍 = true, 送什么 = "送储值", 送多少 = 10, 金额上限 = 1000, 门店ID = server.ShopID });
+                client.充值收款(会员ID, null, 促销ID, 付("现金", 50));
+            }
+            Assert.Equal(110m, 会员(会员ID).储值额);
         }
 
         [Fact]
@@ -287,6 +296,7 @@ namespace Tests
                 Assert.Equal(40m, client.作废消费单(消费单ID, "录错"));
                 Assert.Equal(100m, 会员(会员ID).储值额);
                 Assert.Empty(付款记录("消费单", 消费单ID));
+                Assert.Empty(Db(db => db.Rec_充值记录.Where(c => c.消费单ID == 消费单ID).ToList()));
 
                 Assert.Equal(100m, client.作废充值(充值记录ID, "录错"));
                 Assert.Equal(0m, 会员(会员ID).储值额);

@@ -225,6 +225,12 @@ namespace Tests
             long 二日单 = 消费(会员ID, 项, 2, 1, 员工ID);
             改日期("rec_付款记录", "日期", "来源记录ID", 十日单, new DateTime(2003, 1, 10));
             改日期("rec_付款记录", "日期", "来源记录ID", 二日单, new DateTime(2003, 1, 2));
+            // a bank payment to a bank that is not in the bank list does not stop the report
+            using (MainBusinessClient client = _Config.WcfConnect.GetMainBusiness())
+            {
+                long 充值记录ID = client.充值收款(会员ID, null, null, new My付款方式 { 付款方式 = "银行", 付款银行 = "未列银行" + Unique(), 金额 = 5 });
+                改日期("rec_付款记录", "日期", "来源记录ID", 充值记录ID, new DateTime(2003, 1, 10));
+            }
             using (BizQueryClient client = _Config.WcfConnect.GetBizQuery())
             {
                 DataTable table = client.Query_收入统计结果(new DateTime(2003, 1, 1), new DateTime(2003, 1, 31), Enum_统计周期.日, server.ShopID);
