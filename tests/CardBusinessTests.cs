@@ -11,7 +11,7 @@ using S = Parameters.数据处理层;
 namespace Tests
 {
     /// <summary>
-    /// Issue 8: the money-moving jobs of the service (card issue, top-up, count top-up, sales,
+    /// The money-moving jobs of the service (card issue, top-up, count top-up, sales,
     /// drafts, repayment, voiding), called through the client's proxies with the three headers;
     /// the rows are then read through the server's own DBConnect.
     /// </summary>

@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 12: the client logic under the WPF screens that runs without WPF types.
+    /// The client logic under the WPF screens that runs without WPF types.
     /// </summary>
     public class ClientLogicTests
     {
@@ -31,7 +31,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Issue 12: CommonBiz.check_会员_会员类型 and Biz_当前会员.Refrush_当前会员 against the running service.
+    /// CommonBiz.check_会员_会员类型 and Biz_当前会员.Refrush_当前会员 against the running service.
     /// </summary>
     [Collection("Server")]
     public class ClientMemberTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 15: client start — login through FrmLogin's own code, the licence/trial inputs of Program.is_正版测试.
+    /// Client start — login through FrmLogin's own code, the licence/trial inputs of Program.is_正版测试.
     /// </summary>
     [Collection("Server")]
     public class ClientStartTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 11: the server address looked up through WebService_API (stand-in stubs/WebService, started by tests/run),
+    /// The server address looked up through WebService_API (stand-in stubs/WebService, started by tests/run),
     /// then the connection test the connection manager (SG_Manager) runs.
     /// </summary>
     [Collection("Server")]

@@ -9,7 +9,7 @@ using static Tests.BusinessData;
 namespace Tests
 {
     /// <summary>
-    /// Issue 9: members, staff, commission settings, rule top-ups, income/expense records and the
+    /// Members, staff, commission settings, rule top-ups, income/expense records and the
     /// clean-up tools, called over net.tcp through the client's proxies.
     /// </summary>
     [Collection("Server")]
@@ -285,7 +285,7 @@ namespace Tests
             }
         }
 
-        /// <summary>Slip 7.5: saving a parameter whose name is stored twice used to throw.</summary>
+        /// <summary>Saving a parameter whose name is stored twice used to throw.</summary>
         [Fact]
         public void 公司全局参数重名时合并为一行()
         {

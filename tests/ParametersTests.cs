@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 5: the data layer (DBConnect) on an account set made from the shipped template.
+    /// The data layer (DBConnect) on an account set made from the shipped template.
     /// In the "Server" collection because DBConnect.ConnectString is process-wide.
     /// </summary>
     [Collection("Server")]

@@ -9,7 +9,7 @@ using static Tests.BusinessData;
 namespace Tests
 {
     /// <summary>
-    /// Issue 10: member history, bill look-up, statistics, card-business records and monthly
+    /// Member history, bill look-up, statistics, card-business records and monthly
     /// commission, called over net.tcp through the client's proxies on business data made through
     /// the service.
     /// </summary>
@@ -214,7 +214,7 @@ namespace Tests
             }
         }
 
-        /// <summary>Slip 7.9: the day keys are unpadded, so text order put the 10th before the 2nd.</summary>
+        /// <summary>The day keys are unpadded, so text order put the 10th before the 2nd.</summary>
         [Fact]
         public void 收入统计按日期先后()
         {
@@ -239,7 +239,7 @@ namespace Tests
             }
         }
 
-        /// <summary>Slip 7.9, new-member table: rows in date order.</summary>
+        /// <summary>New-member table: rows in date order.</summary>
         [Fact]
         public void 新会员统计按日期先后()
         {
@@ -255,7 +255,7 @@ namespace Tests
             }
         }
 
-        /// <summary>Slip 7.10: the earliest of the card and bill dates, not the first row read.</summary>
+        /// <summary>The earliest of the card and bill dates, not the first row read.</summary>
         [Fact]
         public void 最早业务时间()
         {

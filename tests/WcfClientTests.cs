@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 6: the client reaches the hosted service through _Config.WcfConnect and its proxies.
+    /// The client reaches the hosted service through _Config.WcfConnect and its proxies.
     /// </summary>
     [Collection("Server")]
     public class WcfClientTests
