@@ -103,7 +103,7 @@ namespace C_MainExe.WpfControl
                 {
                     // Remaining time is 5 minus whole elapsed seconds, e.g. 3.7 s elapsed gives 5
                     // - 3 = 2.
-                    剩余秒数=5-ts.Seconds;
+                    剩余秒数=5-(int)ts.TotalSeconds;
                 }));
                 // Once five whole seconds have passed, the dialog closes with false.
                 if (剩余秒数 <= 0)
