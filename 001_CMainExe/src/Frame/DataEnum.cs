@@ -74,9 +74,9 @@ namespace Frame
                 for (Int32 i = 0; i < Enum.GetValues(myType).Length; i++)
                 {
                     string str_Key = Enum.GetValues(myType).GetValue(i).ToString();
-                    // SelectedValue is the position in Enum.GetValues, not the enum's own value.
-                    // For an enum with A = 1 and B = 5, A becomes 0 and B becomes 1.
-                    os.objs[i] = new o_Enum(i, str_Key);
+                    // SelectedValue is the enum's own value: for an enum with A = 1 and B = 5, A is 1
+                    // and B is 5.
+                    os.objs[i] = new o_Enum(Convert.ToInt32(Enum.GetValues(myType).GetValue(i)), str_Key);
                 }
 
             }

@@ -21,7 +21,7 @@ namespace Frame
                 for (int i = 0; i < System.Enum.GetValues(myType).Length; i++)
                 {
                     string strName = System.Enum.GetValues(myType).GetValue(i).ToString();
-                    vos.objs[i] = new o_Enum(i, strName);
+                    vos.objs[i] = new o_Enum(Convert.ToInt32(System.Enum.GetValues(myType).GetValue(i)), strName);
                 }
             }
 
