@@ -28,6 +28,14 @@ namespace Tests
             Assert.Equal("", new DC_提成转换("")._转化为字符串());
             Assert.Throws<Exception>(() => new DC_提成转换("3次"));
         }
+
+        [Fact]
+        public void 会员类型输入折扣()
+        {
+            // 十折 is no discount, not 一折.
+            Assert.Equal(1m, new Doc_会员类型 { 输入折扣 = "10" }.折扣比例);
+            Assert.Equal(0.95m, new Doc_会员类型 { 输入折扣 = "95" }.折扣比例);
+        }
     }
 
     /// <summary>

@@ -80,7 +80,7 @@ namespace C_MainExe.WcfService {
                 return ((int)val).ToString().TrimEnd('0');
             }
             set {
-                if (System.String.IsNullOrWhiteSpace(value)) {
+                if (System.String.IsNullOrWhiteSpace(value) || decimal.Parse(value) == 10) {
                     this.折扣比例 = 1;
                     return;
                 }
