@@ -351,9 +351,10 @@ namespace C_MainExe.WpfControl.PrintDataGrid
             p.Inlines.Clear();
             if (string.IsNullOrWhiteSpace(Title) == true)
             {
-                // A blank title collapses the paragraph by setting its line height to zero instead
-                // of removing it, so the template keeps its named element for the next call.
-                p.LineHeight = 0;//隐藏标题内容
+                // A blank title collapses the paragraph by setting its line height to the smallest
+                // value WPF allows (0.0034) instead of removing it, so the template keeps its named
+                // element for the next call.
+                p.LineHeight = 0.0034;//隐藏标题内容
                 return;
             }
 
